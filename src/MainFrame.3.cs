@@ -1,0 +1,652 @@
+#pragma warning disable 1591
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using ModbusTCP_Wizard.Properties;
+using Microsoft.Win32;
+using DataMatrix.net;
+
+namespace ModbusTCP_Wizard
+{
+    public partial class MainFrame : Form
+    {
+        /// <summary>
+        /// Shared handler for the start and end text boxes of the eight data areas. It checks only
+        /// the box that raised the event, and stops at the first problem it finds after showing one
+        /// warning. Nothing is reset or corrected after a warning, so the invalid text stays in the
+        /// box for the user to edit.
+        /// </summary>
+        private void no_number_event_start_end(object sender, EventArgs e)
+        {
+            int t11;
+            int t12;
+
+            TextBox tb11 = null;
+
+            tb11 = (TextBox)sender;
+
+
+            // Spaces are stripped before any check. Setting Text here changes the box contents
+            // while the handler is running, so validation always sees the cleaned value.
+            if (tb11.Text.Contains(@" "))
+            {
+                tb11.Text = tb11.Text.Replace(@" ", "");
+            }
+
+            // An empty box is accepted silently, so a user can clear a field without being warned.
+            // The range and overlap checks below then treat the area as not yet filled in.
+            if (string.IsNullOrEmpty(tb11.Text))
+            {
+            }
+            else if (Module1.inttest(tb11.Text) == false)
+            {
+                if (german)
+                {
+                    new Custom_MB("Bitte geben Sie einen gültigen Wert für die Start-/Endadresse ein (0-65535).", "Warnung", button.OK, german).ShowDialog(this);
+                }
+                else
+                {
+                    new Custom_MB("Please enter a valid start or end value (0-65535).", "Warning", button.OK, german).ShowDialog(this);
+                }
+                return;
+            }
+            else if (Convert.ToInt32(tb11.Text) > 65535 || Convert.ToInt32(tb11.Text) < 0)
+            {
+                if (german)
+                {
+                    new Custom_MB("Bitte geben Sie einen gültigen Wert für die Start-/Endadresse ein (0-65535).", "Warnung", button.OK, german).ShowDialog(this);
+                }
+                else
+                {
+                    new Custom_MB("Please enter a valid start or end value (0-65535).", "Warning", button.OK, german).ShowDialog(this);
+                }
+                return;
+            }
+
+            {
+                int intx1;
+                int inty1;
+                // The array index is the data-area row, from 0 to 7. Row 0 is treated differently
+                // below because its type list is offset by one against the other rows.
+                intx1 = Array.IndexOf(arr_tb_start, tb11);
+                if (intx1 != -1)
+                {
+                    // Range checks run only when the end box holds a number other than "0". This
+                    // means an end of 0 acts like "not set" while the start is being edited.
+                    if (string.IsNullOrEmpty(arr_tb_end[intx1].Text))
+                    {
+                    }
+                    else if (!(arr_tb_end[intx1].Text).Equals(@"0")
+                        && Module1.inttest(arr_tb_end[intx1].Text)
+                        && !(arr_tb_start[intx1].Text).Equals(""))
+                    {
+                        // Convert.ToInt32 on the start text does not repeat the inttest call. It
+                        // relies on the start box having passed the checks above in this same
+                        // call.
+                        if (Convert.ToInt32(arr_tb_end[intx1].Text) < Convert.ToInt32(arr_tb_start[intx1].Text))
+                        {
+                            if (german)
+                            {
+                                new Custom_MB("Die Endadresse darf nicht kleiner als die Startadresse sein.", "Warnung", button.OK, german).ShowDialog(this);
+                            }
+                            else
+                            {
+                                new Custom_MB("End value is lower than the start value.", "Warning", button.OK, german).ShowDialog(this);
+                            }
+                            return;
+                        }
+                        else if (Convert.ToInt32(arr_tb_end[intx1].Text) - Convert.ToInt32(arr_tb_start[intx1].Text) + 1 > 65537 &&
+                            (intx1 != 0 && arr_cb_type[intx1].SelectedIndex < 3 ||
+                                  intx1 == 0 && arr_cb_type[intx1].SelectedIndex < 2))
+                        {
+                            if (german)
+                            {
+                                new Custom_MB("Der Bereich ist zu lang.", "Warnung", button.OK, german).ShowDialog(this);
+                            }
+                            else
+                            {
+                                new Custom_MB("The area is too long.", "Warning", button.OK, german).ShowDialog(this);
+                            }
+                            return;
+                        }
+                        else if (Convert.ToInt32(arr_tb_end[intx1].Text) - Convert.ToInt32(arr_tb_start[intx1].Text) + 1 > 32766 &&
+                            (intx1 != 0 && arr_cb_type[intx1].SelectedIndex >= 3 ||
+                                  intx1 == 0 && arr_cb_type[intx1].SelectedIndex >= 2))
+                        {
+                            if (german)
+                            {
+                                new Custom_MB("Der Bereich ist zu lang.", "Warnung", button.OK, german).ShowDialog(this);
+                            }
+                            else
+                            {
+                                new Custom_MB("The area is too long.", "Warning", button.OK, german).ShowDialog(this);
+                            }
+                            return;
+                        }
+
+                        // Compares this row against every other row for overlapping address ranges
+                        // and repeated data-block numbers. Row 0 is always compared. Other rows
+                        // are skipped when their type index is 0.
+                        t11 = 0;
+                        while (t11 < 8)
+                        {
+                            // The second half of the condition forces row 0 to be compared even
+                            // when its type index is 0, because index 0 on row 0 is a real type
+                            // and not "unused".
+                            if ((intx1 != t11 && arr_cb_type[t11].SelectedIndex != 0) || (t11 == 0 && intx1 != t11))
+                            {
+                                if (intx1 == 0)
+                                {
+                                    // When the edited row is row 0, its type index plus one is
+                                    // compared with the other row's index. This aligns row 0's
+                                    // shifted list with the lists of the other rows.
+                                    if (arr_cb_type[intx1].SelectedIndex + 1 == arr_cb_type[t11].SelectedIndex)
+                                    {
+                                        // The other row's range is used only if both its start and
+                                        // end are filled in and numeric. The extra Equals("")
+                                        // tests repeat the IsNullOrEmpty tests and do not change
+                                        // the result.
+                                        if (string.IsNullOrEmpty(arr_tb_end[t11].Text) == false && string.IsNullOrEmpty(arr_tb_start[t11].Text) == false && Module1.inttest(arr_tb_start[t11].Text) && Module1.inttest(arr_tb_end[t11].Text) && arr_tb_start[t11].Text.Equals("") == false && arr_tb_end[t11].Text.Equals("") == false)
+                                        {
+                                            // Two ranges are flagged as overlapping when either
+                                            // endpoint of the edited range falls inside [start,
+                                            // end] of the other row. Example: 10..20 against
+                                            // 15..30 is caught through the end value 20. Note that
+                                            // an edited range that fully encloses the other, such
+                                            // as 0..100 against 10..20, has neither endpoint
+                                            // inside and is not reported.
+                                            if (Convert.ToInt32(arr_tb_end[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            {
+                                                if (german)
+                                                {
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                }
+                                                else
+                                                {
+                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                }
+                                                return;
+                                            }
+                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_start[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            {
+                                                if (german)
+                                                {
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                }
+                                                else
+                                                {
+                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                }
+                                                return;
+                                            }
+                                        }
+                                    }
+
+                                    // A repeated data-block number is checked for every compared
+                                    // row, whatever the types are. Convert.ToInt32 here assumes
+                                    // the data-block box holds digits. A block number of 0 is
+                                    // never reported as a duplicate.
+                                    if (string.IsNullOrEmpty(arr_tb_db[intx1].Text) == false)
+                                    {
+                                        if (Convert.ToInt32(arr_tb_db[intx1].Text) != 0)
+                                        {
+                                            // The comparison is on the raw text, so "5" and "05"
+                                            // count as different blocks.
+                                            if ((arr_tb_db[intx1].Text).Equals((arr_tb_db[t11].Text)))
+                                            {
+                                                if (german)
+                                                {
+                                                    new Custom_MB("Die Datenbausteine in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                }
+                                                else
+                                                {
+                                                    new Custom_MB("The data blocks in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                }
+                                                return;
+                                            }
+                                        }
+                                    }
+                                }
+                                else if (t11 == 0)
+                                {
+                                    if (arr_cb_type[intx1].SelectedIndex == arr_cb_type[t11].SelectedIndex + 1)
+                                    {
+                                        if (string.IsNullOrEmpty(arr_tb_end[t11].Text) == false && string.IsNullOrEmpty(arr_tb_start[t11].Text) == false && Module1.inttest(arr_tb_start[t11].Text) && Module1.inttest(arr_tb_end[t11].Text) && arr_tb_start[t11].Text.Equals("") == false && arr_tb_end[t11].Text.Equals("") == false)
+                                        {
+                                            if (Convert.ToInt32(arr_tb_end[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            {
+                                                if (german)
+                                                {
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                }
+                                                else
+                                                {
+                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                }
+                                                return;
+                                            }
+                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_start[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            {
+                                                if (german)
+                                                {
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                }
+                                                else
+                                                {
+                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                }
+                                                return;
+                                            }
+                                        }
+                                    }
+
+                                    if (string.IsNullOrEmpty(arr_tb_db[intx1].Text) == false)
+                                    {
+                                        if (Convert.ToInt32(arr_tb_db[intx1].Text) != 0)
+                                        {
+                                            if ((arr_tb_db[intx1].Text).Equals((arr_tb_db[t11].Text)))
+                                            {
+                                                if (german)
+                                                {
+                                                    new Custom_MB("Die Datenbausteine in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                }
+                                                else
+                                                {
+                                                    new Custom_MB("The data blocks in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                }
+                                                return;
+                                            }
+                                        }
+                                    }
+                                }
+                                else
+                                {
+                                    // Two rows that are neither row 0 use the same type list, so
+                                    // equal indices mean the same area type. Only rows of the same
+                                    // type can overlap.
+                                    if (arr_cb_type[intx1].SelectedIndex == arr_cb_type[t11].SelectedIndex)
+                                    {
+                                        if (string.IsNullOrEmpty(arr_tb_end[t11].Text) == false && string.IsNullOrEmpty(arr_tb_start[t11].Text) == false && Module1.inttest(arr_tb_start[t11].Text) && Module1.inttest(arr_tb_end[t11].Text) && arr_tb_start[t11].Text.Equals("") == false && arr_tb_end[t11].Text.Equals("") == false)
+                                        {
+                                            if (Convert.ToInt32(arr_tb_end[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            {
+                                                if (german)
+                                                {
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                }
+                                                else
+                                                {
+                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                }
+                                                return;
+                                            }
+                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_start[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            {
+                                                if (german)
+                                                {
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                }
+                                                else
+                                                {
+                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                }
+                                                return;
+                                            }
+                                        }
+                                    }
+
+                                    if (string.IsNullOrEmpty(arr_tb_db[intx1].Text) == false)
+                                    {
+                                        if (Convert.ToInt32(arr_tb_db[intx1].Text) != 0)
+                                        {
+                                            if ((arr_tb_db[intx1].Text).Equals((arr_tb_db[t11].Text)))
+                                            {
+                                                if (german)
+                                                {
+                                                    new Custom_MB("Die Datenbausteine in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                }
+                                                else
+                                                {
+                                                    new Custom_MB("The data blocks in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                }
+                                                return;
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+
+                            t11 = t11 + 1;
+                        }
+                    }
+                }
+
+                // The end-box path repeats the start-box rules for the same row. A change to
+                // either box is therefore checked against reversed order, length limits, overlaps
+                // and repeated blocks.
+                inty1 = Array.IndexOf(arr_tb_end, tb11);
+                if (inty1 != -1)
+                {
+                    // Unlike the start path, an end of "0" is not exempt here. The start box is
+                    // tested with inttest, but the end box's own text was already accepted at the
+                    // top of the handler.
+                    if (!string.IsNullOrEmpty(arr_tb_start[inty1].Text) &&
+                        arr_tb_end[inty1].Text.Equals("") == false &&
+                        Module1.inttest(arr_tb_start[inty1].Text))
+                    {
+                        if (Convert.ToInt32(arr_tb_end[inty1].Text) < Convert.ToInt32(arr_tb_start[inty1].Text))
+                        {
+                            if (german)
+                            {
+                                new Custom_MB("Die Endadresse darf nicht kleiner als die Startadresse sein.", "Warnung", button.OK, german).ShowDialog(this);
+                            }
+                            else
+                            {
+                                new Custom_MB("End value is lower than the start value.", "Warning", button.OK, german).ShowDialog(this);
+                            }
+                            return;
+                        }
+                        else
+                        {
+                            // These use the same inclusive length rule and the same row 0 offset
+                            // of the type split as the start-box checks. Any limit change has to
+                            // be made in both places.
+                            if (Convert.ToInt32(arr_tb_end[inty1].Text) - Convert.ToInt32(arr_tb_start[inty1].Text) + 1 > 65537 &&
+                                      (inty1 != 0 && arr_cb_type[inty1].SelectedIndex < 3 ||
+                                        inty1 == 0 && arr_cb_type[inty1].SelectedIndex < 2))
+                            {
+                                if (german == true)
+                                {
+                                    new Custom_MB("Der Bereich ist zu lang.", "Warnung", button.OK, german).ShowDialog(this);
+                                }
+                                else
+                                {
+                                    new Custom_MB("The area is too long.", "Warning", button.OK, german).ShowDialog(this);
+                                }
+                                return;
+                            }
+                            else if (Convert.ToInt32(arr_tb_end[inty1].Text) - Convert.ToInt32(arr_tb_start[inty1].Text) + 1 > 32766 &&
+                                    (inty1 != 0 && arr_cb_type[inty1].SelectedIndex >= 3 ||
+                                    inty1 == 0 && arr_cb_type[inty1].SelectedIndex >= 2))
+                            {
+                                if (german)
+                                {
+                                    new Custom_MB("Der Bereich ist zu lang.", "Warnung", button.OK, german).ShowDialog(this);
+                                }
+                                else
+                                {
+                                    new Custom_MB("The area is too long.", "Warning", button.OK, german).ShowDialog(this);
+                                }
+                                return;
+                            }
+
+                            t12 = 0;
+                            while (t12 < 8)
+                            {
+                                // This is the same row-selection rule as the start-box loop: row 0
+                                // is always compared, and other rows are skipped when their type
+                                // index is 0.
+                                if ((inty1 != t12 && arr_cb_type[t12].SelectedIndex != 0) || (inty1 != t12 && t12 == 0))
+                                {
+                                    if (inty1 == 0)
+                                    {
+                                        if (arr_cb_type[inty1].SelectedIndex + 1 == arr_cb_type[t12].SelectedIndex)
+                                        {
+                                            if (!string.IsNullOrEmpty(arr_tb_end[t12].Text) &&
+                                                    !string.IsNullOrEmpty(arr_tb_start[t12].Text) &&
+                                                    Module1.inttest(arr_tb_start[t12].Text) &&
+                                                    Module1.inttest(arr_tb_end[t12].Text) &&
+                                                    arr_tb_start[t12].Text.Equals("") == false &&
+                                                    arr_tb_end[t12].Text.Equals("") == false)
+                                            {
+                                                if (Convert.ToInt32(arr_tb_end[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
+                                                        Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                {
+                                                    if (german)
+                                                    {
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    else
+                                                    {
+                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    return;
+                                                }
+                                                else if (Convert.ToInt32(arr_tb_start[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
+                                                    Convert.ToInt32(arr_tb_start[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                {
+                                                    if (german)
+                                                    {
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    else
+                                                    {
+                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    }
+
+                                                    return;
+                                                }
+                                            }
+                                        }
+
+                                        if (string.IsNullOrEmpty(arr_tb_db[inty1].Text) == false)
+                                        {
+                                            if (Convert.ToInt32(arr_tb_db[inty1].Text) != 0)
+                                            {
+                                                if ((arr_tb_db[inty1].Text).Equals((arr_tb_db[t12].Text)))
+                                                {
+                                                    if (german)
+                                                    {
+                                                        new Custom_MB("Die Datenbausteine in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    else
+                                                    {
+                                                        new Custom_MB("The data blocks in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    return;
+                                                }
+                                            }
+                                        }
+                                    }
+                                    else if (t12 == 0)
+                                    {
+                                        if (arr_cb_type[inty1].SelectedIndex == arr_cb_type[t12].SelectedIndex + 1)
+                                        {
+                                            if (!string.IsNullOrEmpty(arr_tb_end[t12].Text) &&
+                                                    !string.IsNullOrEmpty(arr_tb_start[t12].Text) &&
+                                                    Module1.inttest(arr_tb_start[t12].Text) &&
+                                                    Module1.inttest(arr_tb_end[t12].Text) &&
+                                                    arr_tb_start[t12].Text.Equals("") == false &&
+                                                    arr_tb_end[t12].Text.Equals("") == false)
+                                            {
+                                                if (Convert.ToInt32(arr_tb_end[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
+                                                        Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                {
+                                                    if (german)
+                                                    {
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    else
+                                                    {
+                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    return;
+                                                }
+                                                else if (Convert.ToInt32(arr_tb_start[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
+                                                    Convert.ToInt32(arr_tb_start[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                {
+                                                    if (german)
+                                                    {
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    else
+                                                    {
+                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    }
+
+                                                    return;
+                                                }
+                                            }
+                                        }
+
+                                        if (string.IsNullOrEmpty(arr_tb_db[inty1].Text) == false)
+                                        {
+                                            if (Convert.ToInt32(arr_tb_db[inty1].Text) != 0)
+                                            {
+                                                if ((arr_tb_db[inty1].Text).Equals((arr_tb_db[t12].Text)))
+                                                {
+                                                    if (german)
+                                                    {
+                                                        new Custom_MB("Die Datenbausteine in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    else
+                                                    {
+                                                        new Custom_MB("The data blocks in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                    }
+
+                                                    return;
+                                                }
+                                            }
+                                        }
+                                    }
+                                    else
+                                    {
+                                        if (arr_cb_type[inty1].SelectedIndex == arr_cb_type[t12].SelectedIndex)
+                                        {
+                                            if (string.IsNullOrEmpty(arr_tb_end[t12].Text) == false && string.IsNullOrEmpty(arr_tb_start[t12].Text) == false && Module1.inttest(arr_tb_start[t12].Text) && Module1.inttest(arr_tb_end[t12].Text) && arr_tb_start[t12].Text.Equals("") == false && arr_tb_end[t12].Text.Equals("") == false)
+                                            {
+                                                if (Convert.ToInt32(arr_tb_end[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
+                                                        Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                {
+                                                    if (german)
+                                                    {
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    else
+                                                    {
+                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    return;
+                                                }
+                                                else if (Convert.ToInt32(arr_tb_start[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
+                                                    Convert.ToInt32(arr_tb_start[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                {
+                                                    if (german)
+                                                    {
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    else
+                                                    {
+                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    return;
+                                                }
+                                            }
+                                        }
+
+                                        if (string.IsNullOrEmpty(arr_tb_db[inty1].Text) == false)
+                                        {
+                                            if (Convert.ToInt32(arr_tb_db[inty1].Text) != 0)
+                                            {
+                                                if ((arr_tb_db[inty1].Text).Equals((arr_tb_db[t12].Text)))
+                                                {
+                                                    if (german)
+                                                    {
+                                                        new Custom_MB("Die Datenbausteine in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    else
+                                                    {
+                                                        new Custom_MB("The data blocks in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                    }
+                                                    return;
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+
+                                t12 = t12 + 1;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Click handler for the data-block list. For products 1 and 3, clicking a selected item
+        /// also selects every row whose eleventh column, SubItems[10], matches the clicked row, so
+        /// related rows are picked as one group.
+        /// </summary>
+        private void lv_DB_MouseClick(object sender, MouseEventArgs e)
+        {
+            int x;
+            string tempstring = null;
+
+            // The non-short-circuit | evaluates both comparisons, which gives the same result as
+            // || for these plain comparisons. For other products only single selection is allowed.
+            if (selected_product == 3 | selected_product == 1)
+            {
+                lv_DB.MultiSelect = true;
+
+                // The grouped selection runs only when the OS major version is 6 or higher. On
+                // older systems, multi-select is switched on but no grouping takes place.
+                if (Environment.OSVersion.Version.Major >= 6)
+                {
+                    lv_DB.HideSelection = false;
+                    // first_lock is held true while selections are changed in code and released at
+                    // the end. This lets other handlers tell these changes apart from user input.
+                    // It has to be reset on every path that follows, which is why it is set to
+                    // false after the empty-selection handling.
+                    first_lock = true;
+
+                    // FocusedItem is used without a null check. This relies on a mouse click
+                    // inside the list always leaving an item focused.
+                    if (lv_DB.FocusedItem.Selected)
+                    {
+                        // The group key is read before the selection is cleared, since clearing
+                        // changes which items are selected but leaves the focused item's text
+                        // unchanged.
+                        tempstring = lv_DB.FocusedItem.SubItems[10].Text;
+                        lv_DB.SelectedItems.Clear();
+                        lv_DB.SelectedIndices.Clear();
+
+                        for (x = 0; x < lv_DB.Items.Count; x++)
+                        {
+                            if ((lv_DB.Items[x].SubItems[10].Text).Equals((tempstring)))
+                            {
+                                // The Contains test avoids adding an index twice. The else branch
+                                // removes rows that do not match the key, so afterwards exactly
+                                // the matching rows are selected.
+                                if (lv_DB.SelectedIndices.Contains(x) == false)
+                                {
+                                    lv_DB.SelectedIndices.Add(x);
+                                }
+                            }
+                            else if (lv_DB.SelectedIndices.Contains(x))
+                            {
+                                lv_DB.SelectedIndices.Remove(x);
+                            }
+                        }
+                    }
+
+                    // If nothing ended up selected, the selection is hidden and focus is taken
+                    // from the form, so no stale highlight remains in the list.
+                    if (lv_DB.SelectedItems.Count == 0)
+                    {
+                        lv_DB.SelectedItems.Clear();
+                        lv_DB.SelectedIndices.Clear();
+                        lv_DB.HideSelection = true;
+                        ActiveControl = null;
+                    }
+                    first_lock = false;
+                }
+            }
+            else
+            {
+                lv_DB.MultiSelect = false;
+            }
+        }
+    }
+}
