@@ -5,14 +5,13 @@ using System.Security;
 using System.Diagnostics;
 using System.Xml.Schema;
 using SimaticLib;
-using S7HCOMLib;
-using S7NCIELib;
 using System.Windows.Forms.VisualStyles;
 using System.Diagnostics.Eventing.Reader;
 using System.Net.Sockets;
 using System.Runtime.InteropServices.ComTypes;
-using COCL;
 using System.Drawing.Printing;
+
+using button = ModbusTCP_Wizard.Custom_MB.button;
 
 namespace ModbusTCP_Wizard
 {

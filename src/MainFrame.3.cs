@@ -3,9 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ModbusTCP_Wizard.Properties;
 using Microsoft.Win32;
 using DataMatrix.net;
+
+using button = ModbusTCP_Wizard.Custom_MB.button;
 
 namespace ModbusTCP_Wizard
 {

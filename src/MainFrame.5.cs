@@ -8,12 +8,9 @@ using System.Xml; // to read write to XML file for config
 using System.Threading; // for thread sleep
 using System.Text; // for "StringBuilder" (faster string concatenation if used multiple times)
 using System.Security.AccessControl; // for permissions / security
-using Siemens.Simatic.Simlib;
-using Siemens.Simatic.HwSelection;
-using Siemens.S7R.NCIEAWLib;
-using Siemens.S7R.NCIEAWTypeLib;
-using Siemens.S7R.NCIEOB1Lib;
 
+
+using button = ModbusTCP_Wizard.Custom_MB.button;
 
 namespace ModbusTCP_Wizard
 {

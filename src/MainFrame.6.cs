@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using S7NCIE_XLib;
 using SimaticLib;
 using DataMatrix.net;
 
@@ -1253,6 +1252,10 @@ namespace ModbusTCP_Wizard
             this.lv_found.Name = "lv_found";
             this.lv_found.UseCompatibleStateImageBehavior = false;
             this.lv_found.View = System.Windows.Forms.View.Details;
+            // 
+            // CP_CPU
+            // 
+            resources.ApplyResources(this.CP_CPU, "CP_CPU");
             // 
             // IPAdresse
             // 
@@ -3150,56 +3153,6 @@ namespace ModbusTCP_Wizard
         #endregion        
         #region Declaration
 
-        private System.Windows.Forms.Button but_next;
-        private System.Windows.Forms.Button but_back;
-        private System.Windows.Forms.Panel panel_data_areas;
-        private System.Windows.Forms.Label label_DB;
-        private System.Windows.Forms.Label label_area8;
-        private System.Windows.Forms.Label label_area7;
-        private System.Windows.Forms.Label label_area6;
-        private System.Windows.Forms.Label label_area5;
-        private System.Windows.Forms.Label label_area4;
-        private System.Windows.Forms.Label label_area3;
-        private System.Windows.Forms.Label label_area2;
-        private System.Windows.Forms.Label label_area1;
-        private System.Windows.Forms.PictureBox pb_strich_1;
-        private System.Windows.Forms.TextBox end_1;
-        private System.Windows.Forms.Label label_start_end;
-        private System.Windows.Forms.TextBox start_1;
-        private System.Windows.Forms.PictureBox pb_strich_2;
-        private System.Windows.Forms.PictureBox pb_strich_8;
-        private System.Windows.Forms.PictureBox pb_strich_7;
-        private System.Windows.Forms.PictureBox pb_strich_6;
-        private System.Windows.Forms.PictureBox pb_strich_5;
-        private System.Windows.Forms.PictureBox pb_strich_4;
-        private System.Windows.Forms.PictureBox pb_strich_3;
-        private System.Windows.Forms.PictureBox pb_strich_grau_8;
-        private System.Windows.Forms.PictureBox pb_strich_grau_7;
-        private System.Windows.Forms.PictureBox pb_strich_grau_2;
-        private System.Windows.Forms.PictureBox pb_strich_grau_6;
-        private System.Windows.Forms.PictureBox pb_strich_grau_5;
-        private System.Windows.Forms.PictureBox pb_strich_grau_4;
-        private System.Windows.Forms.PictureBox pb_strich_grau_3;
-        private System.Windows.Forms.TextBox end_6;
-        private System.Windows.Forms.TextBox end_5;
-        private System.Windows.Forms.TextBox end_4;
-        private System.Windows.Forms.TextBox end_3;
-        private System.Windows.Forms.TextBox end_2;
-        private System.Windows.Forms.TextBox end_8;
-        private System.Windows.Forms.TextBox end_7;
-        private System.Windows.Forms.TextBox start_7;
-        private System.Windows.Forms.TextBox start_6;
-        private System.Windows.Forms.TextBox start_5;
-        private System.Windows.Forms.TextBox start_4;
-        private System.Windows.Forms.TextBox start_3;
-        private System.Windows.Forms.TextBox start_2;
-        private System.Windows.Forms.TextBox start_8;
-        private System.Windows.Forms.Panel panel_CP_connection;
-        private System.Windows.Forms.GroupBox gb_CP_net_pro;
-        private System.Windows.Forms.Label label_CP_param_db;
-        private System.Windows.Forms.Label label_CP_param_id;
-        private System.Windows.Forms.PictureBox pb_CP_net_pro;
-        private System.Windows.Forms.GroupBox gb_CP_connection;
         /// <summary>
         /// This is a Label despite its tb_ prefix, so it shows the logical address but the user
         /// cannot edit it.
@@ -3210,345 +3163,85 @@ namespace ModbusTCP_Wizard
         /// editing the resources, not this list.
         /// </summary>
         private System.Windows.Forms.ComboBox cb_CP_ID;
-        private System.Windows.Forms.ComboBox cb_CP_CP;
-        private System.Windows.Forms.Label label_CP_via_CP;
-        private System.Windows.Forms.Label label_CP_laddr;
-        private System.Windows.Forms.Label label_CP_ID;
-        private System.Windows.Forms.GroupBox gb_CP_modbus_param;
-        private System.Windows.Forms.Label label_CP_single_write_overlay;
-        private System.Windows.Forms.Label label_CP_single_write;
-        private System.Windows.Forms.Label label_CP_client_server;
-        private System.Windows.Forms.CheckBox cb_CP_single_write;
-        private System.Windows.Forms.RadioButton rb_CP_server;
-        private System.Windows.Forms.RadioButton rb_CP_client;
-        private System.Windows.Forms.Panel panel_select;
-        private System.Windows.Forms.Panel Trennleiste;
-        private System.Windows.Forms.Panel panel_DB_number;
-        private System.Windows.Forms.Panel panel_start;
-        private System.Windows.Forms.Label label_top;
-        private System.Windows.Forms.Label label_bottom;
-        private System.Windows.Forms.Label label_titel;
-        private System.Windows.Forms.Label label_copyright;
-        private System.Windows.Forms.Label label_version;
-        private System.Windows.Forms.Label label_s7_pro;
-        private System.Windows.Forms.Label label_name;
-        private System.Windows.Forms.TextBox tb_block;
-        private System.Windows.Forms.Label label_BlockPath;
-        private System.Windows.Forms.TextBox tb_proj;
-        private System.Windows.Forms.Label label_noBlock1;
-        private System.Windows.Forms.TextBox tb_DBNo;
         /// <summary>
         /// rb_copy, rb_new and rb_change each have their own CheckedChanged handler. Each fires
         /// twice per switch: once on the button being cleared and once on the button being set.
         /// </summary>
         private System.Windows.Forms.RadioButton rb_copy;
-        private System.Windows.Forms.ProgressBar progressBar1;
-        private System.Windows.Forms.Label label_counter;
-        private System.Windows.Forms.RadioButton rb_new;
-        private System.Windows.Forms.RadioButton rb_change;
         /// <summary>
         /// Eleven columns in a fixed order, from conn_type to arr_db_index. Code that reads
         /// subitems by position depends on this order.
         /// </summary>
         private System.Windows.Forms.ListView lv_DB;
-        private System.Windows.Forms.ColumnHeader DB;
-        private System.Windows.Forms.ColumnHeader ID;
-        private System.Windows.Forms.ColumnHeader laddr_DB;
-        private System.Windows.Forms.ColumnHeader CLSV;
-        private System.Windows.Forms.Panel panel_reread;
-        private System.Windows.Forms.TextBox tb_Project;
-        private System.Windows.Forms.Label label_Projekt;
-        private System.Windows.Forms.Button but_cancel;
-        private System.Windows.Forms.Button but_ProjSelect;
-        private System.Windows.Forms.Panel panel_comp_report;
-        private System.Windows.Forms.Label label_done;
-        private System.Windows.Forms.CheckBox cb_again;
-        private System.Windows.Forms.Button but_help;
-        private System.Windows.Forms.TextBox tb_compile_report;
-        private System.Windows.Forms.Panel panel_product;
-        private System.Windows.Forms.ColumnHeader conn_name;
-        private System.Windows.Forms.ColumnHeader rem_ip;
-        private System.Windows.Forms.ColumnHeader rem_port;
-        private System.Windows.Forms.ColumnHeader loc_port;                
-        private System.Windows.Forms.CheckBox cb_lic;
-        private System.Windows.Forms.Button but_BlockSelect;
-        private System.Windows.Forms.TextBox tb_BlockOrdner;
-        private System.Windows.Forms.Label label_Blockordner;
-        private ListView lv_found;
-        private ColumnHeader CP_CPU;
-        private ColumnHeader IPAdresse;
-        private ColumnHeader LADDR;
-        private ColumnHeader MLFB;
         /// <summary>
         /// datatype_2 to datatype_8 have five resource items each and raise enable_data_area when
         /// their selection changes. datatype_1 has four items and no handler.
         /// </summary>
         private ComboBox datatype_8;
-        private ComboBox datatype_7;
-        private ComboBox datatype_6;
-        private ComboBox datatype_5;
-        private ComboBox datatype_4;
-        private ComboBox datatype_3;
-        private ComboBox datatype_2;
-        private ComboBox datatype_1;
         /// <summary>
         /// On Leave, every db_ box is checked by no_number_event_DBNo, and every start_/end_ box by
         /// no_number_event_start_end. A new area row needs the same wiring, plus MouseDown to
         /// MouseClick.
         /// </summary>
         private TextBox db_8;
-        private TextBox db_7;
-        private TextBox db_6;
-        private TextBox db_5;
-        private TextBox db_4;
-        private TextBox db_3;
-        private TextBox db_2;
-        private TextBox db_1;
-        private ColumnHeader red_type;
-        private Label label_found;
-        private Panel panel_overview;
         /// <summary>
         /// Shares lv_DB's ColumnWidthChanging handler, so both lists follow the same column-width
         /// rule.
         /// </summary>
         private ListView lv_conn_overview;
-        private ColumnHeader overview_db;
-        private ColumnHeader overview_id;
-        private ColumnHeader overview_CP;
-        private ColumnHeader overview_laddr;
-        private ColumnHeader overview_rem_ip;
-        private ColumnHeader overview_rem_port;
-        private ColumnHeader overview_loc_port;
-        private ColumnHeader overview_conn_name;
-        private Label label_overview_next;
-        private ColumnHeader arr_db_index;
-        private ColumnHeader conn_type;
-        private Label label_data_collector_modbus;
-        private Label label_OR;
         /// <summary>
         /// All eight checkboxes raise one shared handler on CheckStateChanged. That handler has to
         /// work out which area row changed from the sender.
         /// </summary>
         private CheckBox cb_interface_8;
-        private CheckBox cb_interface_7;
-        private CheckBox cb_interface_6;
-        private CheckBox cb_interface_5;
-        private CheckBox cb_interface_4;
-        private CheckBox cb_interface_3;
-        private CheckBox cb_interface_2;
-        private CheckBox cb_interface_1;
-        private Label label_data_area;
-        private Label label_Datenbereich;
-        private Label label_data_collector_CFC;
-        private Label label_abs_symb;
-        private Panel panel_CP_red_conn_1;
-        private Panel panel_CP_red_conn_2;
-        private GroupBox gb_CP_red_modbus_param;
-        private Label label_CP_red_single_write_overlay;
-        private Label label_CP_red_single_write;
-        private Label label_CP_red_clsv;
-        private CheckBox cb_CP_red_single_write;
-        private RadioButton rb_CP_red_server;
-        private RadioButton rb_CP_red_Client;
-        private PictureBox pb_CP_red_conn;
-        private GroupBox gb_CP_red_conn_CP1;
-        private ComboBox cb_CP_red_ID_1B;
-        private ComboBox cb_CP_red_ID_1A;
-        private Label label_CP_red_ID_1B;
-        private Label label_CP_red_ID_1A;
-        private TextBox tb_CP_red_laddr_1;
-        private Label label_CP_red_laddr_1;
-        private Label label_CP_red_cp1;
-        private ComboBox cb_CP_red_cp_1;
-        private GroupBox gb_CP_red_conn_CP0;
-        private ComboBox cb_CP_red_ID_0B;
-        private ComboBox cb_CP_red_ID_0A;
-        private Label label_CP_red_ID_0B;
-        private Label label_CP_red_ID_0A;
-        private TextBox tb_CP_red_laddr_0;
-        private Label label_CP_red_laddr_0;
-        private Label label_CP_red_cp0;
-        private ComboBox cb_CP_red_cp_0;
-        private GroupBox gb_CP_red_red;
-        private PictureBox pb_CP_red_ss_dev;
-        private RadioButton rb_CP_red_ss_dev;
-        private PictureBox pb_CP_red_ss_S7;
-        private PictureBox pb_CP_red_ds_red;
-        private RadioButton rb_CP_red_ss_s7;
-        private RadioButton rb_CP_red_red_ds;
-        private Panel panel_PN_red_conn_1;
-        private Panel panel_PN_red_conn_2;
-        private GroupBox gb_PN_red_modbus_param;
-        private Label label_PN_red_cb_single_write;
-        private CheckBox cb_PN_red_conn_at_startup;
-        private Label label_PN_red_single_write;
-        private Label label_PN_red_conn_clsv;
-        private CheckBox cb_PN_red_single_write;
-        private RadioButton rb_PN_red_server;
-        private RadioButton rb_PN_red_client;
-        private PictureBox pb_PN_red_conn;
-        private Panel panel_PN_connection;
-        private GroupBox gb_PN_connection;
-        private CheckBox cb_PN_spec_rem_loc;
         /// <summary>
         /// Input limits are four characters for the ID, 30 for the name, 15 for the IP and 5 for
         /// each port. The redundant grids allow a 70-character name and 6-character ports.
         /// </summary>
         private DataGridView dgv_PN_connection_param;
-        private DataGridViewTextBoxColumn PN_id;
-        private DataGridViewTextBoxColumn PN_conn_name;
-        private DataGridViewTextBoxColumn PN_rem_ip;
-        private DataGridViewTextBoxColumn PN_rem_port;
-        private DataGridViewTextBoxColumn PN_loc_port;
-        private ComboBox cb_PN_used_if;
-        private Label label_PN_used_interface;
-        private GroupBox gb_PN_modbus_param;
-        private CheckBox cb_PN_conn_at_startup;
-        private Label label_PN_single_write_overlay;
-        private Label label_PN_single_write;
-        private Label label_PN_clsv;
-        private CheckBox cb_PN_single_write;
-        private RadioButton rb_PN_server;
-        private RadioButton rb_PN_client;
-        private GroupBox gb_PN_red_redundancy;
-        private PictureBox pb_PN_red_ss_dev;
-        private RadioButton rb_PN_red_ss_dev;
-        private PictureBox pb_PN_red_ss_s7;
-        private PictureBox pb_PN_red_ds;
-        private RadioButton rb_PN_red_ss_s7;
-        private RadioButton rb_PN_red_ds_red;
-        private Panel panel_PN_red_client;
-        private GroupBox gb_PN_red_client_param;
-        private Label label_PN_red_used_interface_client;
-        private ComboBox cb_PN_red_used_if_client;
         /// <summary>
         /// Users cannot add or delete rows, so the row count is set only from code.
         /// </summary>
         private DataGridView dgv_PN_red_client_conn;
-        private DataGridViewTextBoxColumn PN_red_client_conn;
-        private DataGridViewTextBoxColumn PN_red_client_id;
-        private DataGridViewTextBoxColumn PN_red_client_conn_name;
-        private DataGridViewTextBoxColumn PN_red_client_rem_ip;
-        private DataGridViewTextBoxColumn PN_red_client_rem_port;
-        private DataGridViewTextBoxColumn PN_red_client_loc_port;
-        private CheckBox cb_PN_red_spec_loc_port;
-        private Panel panel_PN_red_server;
-        private GroupBox gb_PN_red_server_param;
-        private Label label_PN_red_used_interface_server;
-        private ComboBox cb_PN_red_used_if_server;
         /// <summary>
         /// The remote IP column is read-only at design time. Any editing of it depends on code
         /// changing that flag.
         /// </summary>
         private DataGridView dgv_PN_red_server_conn;
-        private DataGridViewTextBoxColumn PN_red_server_conn;
-        private DataGridViewTextBoxColumn PN_red_server_id;
-        private DataGridViewTextBoxColumn PN_red_server_conn_name;
-        private DataGridViewTextBoxColumn PN_red_server_local_port;
-        private DataGridViewTextBoxColumn PN_red_server_rem_ip;
-        private CheckBox cb_PN_red_spec_rem_ip;
-        private GroupBox gb_select_prod;
-        private Label label_product_PN_red;
-        private Label label_product_PN;
-        private Label label_product_CP_red;
-        private Label label_product_CP;
-        private RadioButton rb_pn_red;
-        private RadioButton rb_pn;
-        private RadioButton rb_cp_red;
-        private RadioButton rb_cp;
         /// <summary>
         /// Added to the form first, so it sits at the front of the z-order among the overlapping
         /// page panels.
         /// </summary>
         private Panel panel_IC_RK;
-        private GroupBox gb_IC_datamatrix;
-        private Label label_IC_IDB_No;
         /// <summary>
         /// mtb_IC_IDB_No, mtb_RK_insert and mtb_RK_DB route both Enter and Click to
         /// mtb_RK_insert_Enter. That handler therefore runs when focus arrives by keyboard as well
         /// as by mouse.
         /// </summary>
         private MaskedTextBox mtb_IC_IDB_No;
-        private Label label_scan_IC_Text;
-        private PictureBox pictureBox1;
-        private TextBox tb_IC;
-        private Label label_IC;
-        private Button but_read_IC;
-        private GroupBox gb_IC_RK;
         /// <summary>
         /// AsciiOnly is set and ResetOnSpace is off, so a typed space fills a mask position instead
         /// of clearing it.
         /// </summary>
         private MaskedTextBox mtb_RK_insert;
-        private Button but_dl_to_plc;
-        private Button but_RK_to_oDB;
-        private Label label_RK_DB;
-        private Label label_RK;
-        private MaskedTextBox mtb_RK_DB;
-        private RadioButton rb_write_RK;
-        private RadioButton rb_read_IC;
-        private Label label_IC_block;
         /// <summary>
         /// Reuses but_BlockSelect_Click, so the block-folder selection logic serves both this page
         /// and panel_select.
         /// </summary>
         private Button button_IC_block;
-        private TextBox tb_IC_block;
-        private Label label_IC_proj;
         /// <summary>
         /// Reuses but_ProjSelect_Click, so the project selection logic is shared with panel_select.
         /// </summary>
         private Button button_IC_proj;
-        private TextBox tb_IC_proj;
-        private Panel panel_sel_IC_PDB;
-        private GroupBox gb_PDB_IC_sel;
-        private RadioButton rb_gen_pdb;
         /// <summary>
         /// Clicking the label runs label_mod_pdb_Click, letting the text act as part of the radio
         /// choice.
         /// </summary>
         private Label label_gen_pdb;
-        private RadioButton rb_IC_RK;
         /// <summary>
         /// Clicking the label runs label_IC_RK_Click, the label counterpart of rb_IC_RK.
         /// </summary>
         private Label label_IC_RK;
         #endregion
-
-        /// <summary>
-        /// Choosing a different CP changes which connection indexes apply, so they are refreshed on
-        /// every selection change, including changes made from code.
-        /// </summary>
-        void cb_CP_CP_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            UpdateCP_Conn_Indexes();
-        }
-
-        /// <summary>
-        /// Same refresh as for the single CP, limited to the first CP of the redundant pair.
-        /// </summary>
-        void cb_CP_red_CP_0_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            UpdateRedCP0_ConnIndexes();
-        }
-
-        /// <summary>
-        /// Same refresh for the second CP of the redundant pair. It is kept separate from CP0 so
-        /// that changing one CP does not reset the other CP's indexes.
-        /// </summary>
-        void cb_CP_red_CP_1_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            UpdateRedCP1_ConnIndexes();
-        }
-
-        /// <summary>
-        /// The block folder box is read-only, so this fires only when code sets its text.
-        /// where_s7proj_ini therefore always mirrors the last folder shown, and an empty text
-        /// clears it.
-        /// </summary>
-        void tb_BlockOrdner_TextChanged(object sender, EventArgs e)
-        {
-            where_s7proj_ini = tb_BlockOrdner.Text;            
-        }
     }
 }

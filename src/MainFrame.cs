@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using System.Linq;
 using SimaticLib;
-using S7NCIE_XLib;
 using S7HCOM_XLib;
 using DataMatrix.net;
 
@@ -117,10 +116,8 @@ namespace ModbusTCP_Wizard {
         private System.Windows.Forms.Panel panel_reread;
         private System.Windows.Forms.RadioButton rb_new;
         private System.Windows.Forms.RadioButton rb_change;
-        private System.Windows.Forms.RadioButton rb_copy;
         private System.Windows.Forms.Label label_counter;
         private System.Windows.Forms.ProgressBar progressBar1;
-        private System.Windows.Forms.ListView lv_DB;
         private System.Windows.Forms.ColumnHeader conn_type;
         private System.Windows.Forms.ColumnHeader DB;
         private System.Windows.Forms.ColumnHeader ID;
@@ -141,13 +138,11 @@ namespace ModbusTCP_Wizard {
         private System.Windows.Forms.Label label_CP_single_write;
         private System.Windows.Forms.Label label_CP_client_server;
         private System.Windows.Forms.Label label_CP_via_CP;
-        private System.Windows.Forms.Label tb_CP_laddr;
         private System.Windows.Forms.RadioButton rb_CP_server;
         private System.Windows.Forms.RadioButton rb_CP_client;
         private System.Windows.Forms.GroupBox gb_CP_modbus_param;
         private System.Windows.Forms.GroupBox gb_CP_connection;
         private System.Windows.Forms.GroupBox gb_CP_net_pro;
-        private System.Windows.Forms.ComboBox cb_CP_ID;
         private System.Windows.Forms.ComboBox cb_CP_CP;
         private System.Windows.Forms.CheckBox cb_CP_single_write;
         private System.Windows.Forms.PictureBox pb_CP_net_pro;
@@ -199,7 +194,6 @@ namespace ModbusTCP_Wizard {
         private System.Windows.Forms.Label label_PN_clsv;
         private System.Windows.Forms.RadioButton rb_PN_server;
         private System.Windows.Forms.RadioButton rb_PN_client;
-        private System.Windows.Forms.DataGridView dgv_PN_connection_param;
         private System.Windows.Forms.DataGridViewTextBoxColumn PN_id;
         private System.Windows.Forms.DataGridViewTextBoxColumn PN_conn_name;
         private System.Windows.Forms.DataGridViewTextBoxColumn PN_rem_ip;
@@ -221,8 +215,6 @@ namespace ModbusTCP_Wizard {
         private System.Windows.Forms.GroupBox gb_PN_red_client_param;
         private System.Windows.Forms.GroupBox gb_PN_red_server_param;
         private System.Windows.Forms.GroupBox gb_PN_red_redundancy;
-        private System.Windows.Forms.DataGridView dgv_PN_red_client_conn;
-        private System.Windows.Forms.DataGridView dgv_PN_red_server_conn;
         private System.Windows.Forms.ComboBox cb_PN_red_used_if_server;
         private System.Windows.Forms.ComboBox cb_PN_red_used_if_client;
         private System.Windows.Forms.CheckBox cb_PN_red_spec_rem_ip;
@@ -262,7 +254,6 @@ namespace ModbusTCP_Wizard {
         private System.Windows.Forms.Label label_area3;
         private System.Windows.Forms.Label label_area2;
         private System.Windows.Forms.Label label_area1;
-        private System.Windows.Forms.TextBox db_8;
         private System.Windows.Forms.TextBox db_7;
         private System.Windows.Forms.TextBox db_6;
         private System.Windows.Forms.TextBox db_5;
@@ -286,7 +277,6 @@ namespace ModbusTCP_Wizard {
         private System.Windows.Forms.TextBox start_3;
         private System.Windows.Forms.TextBox start_2;
         private System.Windows.Forms.TextBox start_1;
-        private System.Windows.Forms.ComboBox datatype_8;
         private System.Windows.Forms.ComboBox datatype_7;
         private System.Windows.Forms.ComboBox datatype_6;
         private System.Windows.Forms.ComboBox datatype_5;
@@ -294,7 +284,6 @@ namespace ModbusTCP_Wizard {
         private System.Windows.Forms.ComboBox datatype_3;
         private System.Windows.Forms.ComboBox datatype_2;
         private System.Windows.Forms.ComboBox datatype_1;
-        private System.Windows.Forms.CheckBox cb_interface_8;
         private System.Windows.Forms.CheckBox cb_interface_7;
         private System.Windows.Forms.CheckBox cb_interface_6;
         private System.Windows.Forms.CheckBox cb_interface_5;
@@ -327,7 +316,6 @@ namespace ModbusTCP_Wizard {
         private System.Windows.Forms.TextBox tb_DBNo;
         private System.Windows.Forms.Panel panel_overview;
         private System.Windows.Forms.Label label_overview_next;
-        private System.Windows.Forms.ListView lv_conn_overview;
         private System.Windows.Forms.ColumnHeader overview_id;
         private System.Windows.Forms.ColumnHeader overview_db;
         private System.Windows.Forms.ColumnHeader overview_CP;
@@ -340,6 +328,28 @@ namespace ModbusTCP_Wizard {
         private System.Windows.Forms.CheckBox cb_again;
         private System.Windows.Forms.Label label_done;
         
+        public MainFrame()
+        {
+            InitializeComponent();
+            S = new SimaticLib.Simatic();
+            german = System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "de";
+            path2 = System.IO.Path.GetDirectoryName(new Uri(typeof(MainFrame).Assembly.CodeBase).LocalPath);
+            arr_cb_type = new ComboBox[] { datatype_1, datatype_2, datatype_3, datatype_4, datatype_5, datatype_6, datatype_7, datatype_8 };
+            arr_tb_db = new TextBox[] { db_1, db_2, db_3, db_4, db_5, db_6, db_7, db_8 };
+            arr_tb_start = new TextBox[] { start_1, start_2, start_3, start_4, start_5, start_6, start_7, start_8 };
+            arr_tb_end = new TextBox[] { end_1, end_2, end_3, end_4, end_5, end_6, end_7, end_8 };
+            arr_cb_interface = new CheckBox[] { cb_interface_1, cb_interface_2, cb_interface_3, cb_interface_4, cb_interface_5, cb_interface_6, cb_interface_7, cb_interface_8 };
+            arr_strich = new PictureBox[] { pb_strich_2, pb_strich_3, pb_strich_4, pb_strich_5, pb_strich_6, pb_strich_7, pb_strich_8 };
+            arr_strich_grau = new PictureBox[] { pb_strich_grau_2, pb_strich_grau_3, pb_strich_grau_4, pb_strich_grau_5, pb_strich_grau_6, pb_strich_grau_7, pb_strich_grau_8 };
+            foreach (ComboBox cb in arr_cb_type)
+                cb.SelectedIndex = 0;
+            dgv_PN_connection_param.Rows.Add();
+            dgv_PN_red_server_conn.Rows.Add(4);
+            dgv_PN_red_client_conn.Rows.Add(4);
+            hl_changer(0);
+            but_back.Enabled = false;
+        }
+
         //gets object and stores value in corresponding variable
         public void SetSProg(SimaticLib.S7Program SProg)
         {
@@ -450,16 +460,11 @@ namespace ModbusTCP_Wizard {
         public void	EnableButton() {
         }
 
-        private Panel panel_IC_RK;
         private Label label_IC_block;
-        private Button button_IC_block;
         private TextBox tb_IC_block;
         private Label label_IC_proj;
-        private Button button_IC_proj;
         private TextBox tb_IC_proj;
         private Panel panel_sel_IC_PDB;
-        private Label label_gen_pdb;
-        private Label label_IC_RK;
         private RadioButton rb_gen_pdb;
         private RadioButton rb_IC_RK;
         private GroupBox gb_PDB_IC_sel;
@@ -467,7 +472,6 @@ namespace ModbusTCP_Wizard {
         private RadioButton rb_read_IC;
         private GroupBox gb_IC_RK;
         private GroupBox gb_IC_datamatrix;
-        private MaskedTextBox mtb_IC_IDB_No;
         private Label label_IC_IDB_No;
         private TextBox tb_IC;
         private Label label_IC;
@@ -492,7 +496,6 @@ namespace ModbusTCP_Wizard {
         private RadioButton rb_cp;
         private CheckBox cb_lic;
         private PictureBox pb_strich_1;
-        private MaskedTextBox mtb_RK_insert;
         private MaskedTextBox mtb_RK_DB;
         private TextBox tb_compile_report;
     }
