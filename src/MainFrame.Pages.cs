@@ -35,14 +35,46 @@ namespace ModbusTCP_Wizard
                     if (rb_IC_RK.Checked)
                     {
                         panel_IC_RK.Show();
+                        but_next.Enabled = false;
                         page_counter = 20;
                         hl_changer(page_counter + 1);
                     }
                     else
                         panel_select.Show();
                     break;
+
+                // a project, a block folder and a device of the product are needed
+                case 3:
+                    if (string.IsNullOrEmpty(tb_Project.Text))
+                    {
+                        warn("Bitte wählen Sie zuerst ein Projekt aus.", "Please choose a project first.");
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(tb_BlockOrdner.Text))
+                    {
+                        warn("Bitte wählen Sie einen Bausteinordner aus.", "Please choose a block folder.");
+                        return;
+                    }
+                    if (GetCount() == 0)
+                    {
+                        warn("In der Station des Bausteinordners wurde keine passende Baugruppe gefunden.", "No module of the product was found in the station of the block folder.");
+                        return;
+                    }
+                    panel_select.Hide();
+                    panel_reread.Show();
+                    break;
             }
             page_counter++;
+        }
+
+        // shows a warning in the language of the wizard and keeps the page with its captions
+        private void warn(string text_de, string text_en)
+        {
+            hl_changer(page_counter);
+            if (german)
+                new Custom_MB(text_de, "Warnung", Custom_MB.button.OK, german).ShowDialog(this);
+            else
+                new Custom_MB(text_en, "Warning", Custom_MB.button.OK, german).ShowDialog(this);
         }
 
         // lists the CPs of the station that holds the chosen program

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -54,6 +55,74 @@ public class MainFrameTests
             w.Back();
             Assert.Equal(2, w.Page);
             Assert.True(w.C<Panel>("panel_sel_IC_PDB").Visible);
+        }
+    }
+}
+
+public class ProjectPageTests
+{
+    // chooses the sample project and its block folder through the two dialogs
+    public static void ChooseSample(Wizard w, string projectButton = "but_ProjSelect", string blockButton = "but_BlockSelect")
+    {
+        w.Answer = form =>
+        {
+            foreach (Control c in form.Controls)
+            {
+                if (c is ListView)
+                    ((ListView)c).Items[0].Selected = true;
+                if (c is ListBox)
+                    ((ListBox)c).SelectedIndex = 0;
+            }
+            foreach (Control c in form.Controls)
+                if (c is Button && c.Text == "OK")
+                    ((Button)c).PerformClick();
+        };
+        w.C<Button>(projectButton).PerformClick();
+        w.C<Button>(blockButton).PerformClick();
+    }
+
+    // from the start page to page 3 with the product chosen
+    public static void ToProjectPage(Wizard w, string product)
+    {
+        w.Next();
+        w.Check(product);
+        w.Next();
+        w.Next();
+    }
+
+    [Theory]
+    [InlineData("rb_cp", new[] { "CP 443-1 A", "CP 443-1 B" }, "256")]
+    [InlineData("rb_pn", new[] { "PN-IO" }, "16382")]
+    public void Choosing_the_sample_lists_the_devices_of_the_product(string product, string[] devices, string laddr)
+    {
+        using (Wizard w = new Wizard())
+        {
+            ToProjectPage(w, product);
+            ChooseSample(w);
+            Assert.Equal(System.IO.Path.Combine(w.Projects, "Sample"), w.C<TextBox>("tb_Project").Text);
+            Assert.Equal("Sample\\S7 Program(1)\\Blocks", w.C<TextBox>("tb_BlockOrdner").Text);
+            ListView found = w.C<ListView>("lv_found");
+            Assert.Equal(devices, found.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+            Assert.Equal(laddr, found.Items[0].SubItems[2].Text);
+            w.Next();
+            Assert.Equal(4, w.Page);
+            Assert.Empty(w.Messages);
+        }
+    }
+
+    [Fact]
+    public void Next_without_a_block_folder_warns_and_stays()
+    {
+        using (Wizard w = new Wizard())
+        {
+            ToProjectPage(w, "rb_cp");
+            w.Next();
+            Assert.Equal(new[] { "Please choose a project first." }, w.Messages);
+            ChooseSample(w, "but_ProjSelect", "but_ProjSelect");
+            w.Next();
+            Assert.Equal(3, w.Page);
+            Assert.Equal("STEP 7 project", w.Top);
+            Assert.Equal("Please choose a block folder.", w.Messages[1]);
         }
     }
 }
