@@ -62,6 +62,37 @@ namespace ModbusTCP_Wizard
                     }
                     panel_select.Hide();
                     panel_reread.Show();
+                    read_blocks();
+                    break;
+
+                // change and copy start from the chosen DB, new from the pages' defaults
+                case 4:
+                    if (!rb_new.Checked && lv_DB.SelectedItems.Count == 0)
+                    {
+                        warn("Bitte wählen Sie einen Parameter-DB aus der Liste aus.", "Please choose a parameter DB from the list.");
+                        return;
+                    }
+                    fill_connection_pages();
+                    if (rb_new.Checked)
+                        reset_pages();
+                    else
+                        load_db((Datablock)al_db[Convert.ToInt32(lv_DB.SelectedItems[0].SubItems[10].Text)], rb_change.Checked);
+                    panel_reread.Hide();
+                    switch (selected_product)
+                    {
+                        case 0:
+                            panel_CP_connection.Show();
+                            break;
+                        case 1:
+                            panel_CP_red_conn_1.Show();
+                            break;
+                        case 2:
+                            panel_PN_connection.Show();
+                            break;
+                        case 3:
+                            panel_PN_red_conn_1.Show();
+                            break;
+                    }
                     break;
             }
             page_counter++;
@@ -148,16 +179,149 @@ namespace ModbusTCP_Wizard
             rb_PN_red_ss_dev.Checked = true;
         }
 
+        // a new DB needs no choice in the list; change and copy work on the chosen one
         private void rb_new_CheckedChanged(object sender, EventArgs e)
         {
+            lv_DB.Enabled = !rb_new.Checked;
+            if (rb_new.Checked)
+                lv_DB.SelectedItems.Clear();
         }
 
         private void rb_change_CheckedChanged(object sender, EventArgs e)
         {
+            rb_new_CheckedChanged(sender, e);
         }
 
         private void rb_copy_CheckedChanged(object sender, EventArgs e)
         {
+            rb_new_CheckedChanged(sender, e);
+        }
+
+        // the choices of the connection pages come from lv_found; the red grids name their rows
+        private void fill_connection_pages()
+        {
+            ComboBox[] lists = selected_product < 2 ? new ComboBox[] { cb_CP_CP, cb_CP_red_cp_0, cb_CP_red_cp_1 } : new ComboBox[] { cb_PN_used_if, cb_PN_red_used_if_server, cb_PN_red_used_if_client };
+            foreach (ComboBox list in lists)
+            {
+                list.Items.Clear();
+                foreach (ListViewItem item in lv_found.Items)
+                {
+                    IS7Module module = (IS7Module)item.Tag;
+                    list.Items.Add(module.Name + " (R" + module.Rack + "/S" + module.Slot + ")");
+                }
+            }
+            for (int i = 0; i < 4; i++)
+            {
+                dgv_PN_red_server_conn.Rows[i].Cells[0].Value = (german ? "Verbindung " : "Connection ") + conn_names[i];
+                dgv_PN_red_client_conn.Rows[i].Cells[0].Value = (german ? "Verbindung " : "Connection ") + conn_names[i];
+            }
+        }
+
+        private static readonly string[] conn_names = { "0A", "1A", "0B", "1B" };
+
+        // the pages' defaults for a new DB
+        private void reset_pages()
+        {
+            for (int i = 0; i < 8; i++)
+            {
+                arr_cb_type[i].SelectedIndex = 0;
+                arr_cb_interface[i].Checked = false;
+                arr_tb_db[i].Text = "";
+                arr_tb_start[i].Text = "";
+                arr_tb_end[i].Text = "";
+            }
+            foreach (DataGridView grid in new DataGridView[] { dgv_PN_connection_param, dgv_PN_red_server_conn, dgv_PN_red_client_conn })
+                foreach (DataGridViewRow row in grid.Rows)
+                    for (int j = grid == dgv_PN_connection_param ? 0 : 1; j < row.Cells.Count; j++)
+                        row.Cells[j].Value = null;
+            tb_DBNo.Text = "";
+        }
+
+        // the row of lv_found with this logical address (hexadecimal text)
+        private int found_index(string laddr)
+        {
+            for (int i = 0; i < lv_found.Items.Count; i++)
+                if (lv_found.Items[i].SubItems[2].Text == Module1.string_16_10(laddr))
+                    return i;
+            return -1;
+        }
+
+        // the row of lv_found with this local device id (hexadecimal text)
+        private int interface_index(string device_id)
+        {
+            for (int i = 0; i < lv_found.Items.Count; i++)
+                if (((IS7Module)lv_found.Items[i].Tag).LocalDeviceId == device_id)
+                    return i;
+            return -1;
+        }
+
+        // the values of a DB into the pages; change keeps its number
+        private void load_db(Datablock db, bool change)
+        {
+            bool server = db.server_client == "TRUE";
+            bool single_write = db.single_write == "TRUE";
+            connection_param[] conns = { db.conn_0A, db.conn_1A, db.conn_0B, db.conn_1B };
+            switch (selected_product)
+            {
+                case 0:
+                    (server ? rb_CP_server : rb_CP_client).Checked = true;
+                    cb_CP_single_write.Checked = single_write;
+                    cb_CP_ID.SelectedIndex = Convert.ToInt32(db.ID, 16) - 1;
+                    cb_CP_CP.SelectedIndex = found_index(db.laddr);
+                    break;
+                case 1:
+                    (server ? rb_CP_red_server : rb_CP_red_Client).Checked = true;
+                    cb_CP_red_single_write.Checked = single_write;
+                    (db.red_type == 3 ? rb_CP_red_red_ds : db.red_type == 1 ? rb_CP_red_ss_s7 : rb_CP_red_ss_dev).Checked = true;
+                    cb_CP_red_cp_0.SelectedIndex = found_index(db.laddr_0);
+                    cb_CP_red_ID_0A.SelectedIndex = Convert.ToInt32(db.id_0_a, 16) - 1;
+                    if (db.red_type != 2)
+                    {
+                        cb_CP_red_cp_1.SelectedIndex = found_index(db.laddr_1);
+                        cb_CP_red_ID_1A.SelectedIndex = Convert.ToInt32(db.id_1_a, 16) - 1;
+                    }
+                    if (db.red_type != 1)
+                        cb_CP_red_ID_0B.SelectedIndex = Convert.ToInt32(db.id_0_b, 16) - 1;
+                    if (db.red_type == 3)
+                        cb_CP_red_ID_1B.SelectedIndex = Convert.ToInt32(db.id_1_b, 16) - 1;
+                    break;
+                case 2:
+                    (server ? rb_PN_server : rb_PN_client).Checked = true;
+                    cb_PN_single_write.Checked = single_write;
+                    cb_PN_conn_at_startup.Checked = db.conn_at_startup == "TRUE";
+                    cb_PN_used_if.SelectedIndex = interface_index(db.conn_0A.local_device_id);
+                    dgv_PN_connection_param.Rows[0].SetValues(Module1.string_16_10(db.conn_0A.id), db.conn_name[0], db.get_ip_addr(0), db.get_port(true, 0), db.get_port(false, 0));
+                    break;
+                case 3:
+                    (server ? rb_PN_red_server : rb_PN_red_client).Checked = true;
+                    cb_PN_red_single_write.Checked = single_write;
+                    cb_PN_red_conn_at_startup.Checked = db.conn_at_startup == "TRUE";
+                    (db.red_type == 3 ? rb_PN_red_ds_red : db.red_type == 1 ? rb_PN_red_ss_s7 : rb_PN_red_ss_dev).Checked = true;
+                    (server ? cb_PN_red_used_if_server : cb_PN_red_used_if_client).SelectedIndex = interface_index(db.conn_0A.local_device_id);
+                    foreach (int k in connections(db, 3))
+                    {
+                        if (server)
+                            dgv_PN_red_server_conn.Rows[k].SetValues(dgv_PN_red_server_conn.Rows[k].Cells[0].Value, Module1.string_16_10(conns[k].id), db.conn_name[k], db.get_port(false, k), db.get_ip_addr(k));
+                        else
+                            dgv_PN_red_client_conn.Rows[k].SetValues(dgv_PN_red_client_conn.Rows[k].Cells[0].Value, Module1.string_16_10(conns[k].id), db.conn_name[k], db.get_ip_addr(k), db.get_port(true, k), db.get_port(false, k));
+                    }
+                    break;
+            }
+            string[] type = { db.datatype_1, db.datatype_2, db.datatype_3, db.datatype_4, db.datatype_5, db.datatype_6, db.datatype_7, db.datatype_8 };
+            string[] db_no = { db.db_1, db.db_2, db.db_3, db.db_4, db.db_5, db.db_6, db.db_7, db.db_8 };
+            string[] start = { db.start_1, db.start_2, db.start_3, db.start_4, db.start_5, db.start_6, db.start_7, db.start_8 };
+            string[] end = { db.end_1, db.end_2, db.end_3, db.end_4, db.end_5, db.end_6, db.end_7, db.end_8 };
+            for (int i = 0; i < 8; i++)
+            {
+                // the first row's list has no "unused" entry
+                int t = Convert.ToInt32(type[i], 16);
+                arr_cb_type[i].SelectedIndex = i == 0 ? t - 1 : t;
+                arr_cb_interface[i].Checked = t != 0 && Convert.ToInt32(db_no[i], 16) == 0;
+                arr_tb_db[i].Text = arr_cb_interface[i].Checked ? "" : Module1.string_16_10(db_no[i]);
+                arr_tb_start[i].Text = Module1.string_16_10(start[i]);
+                arr_tb_end[i].Text = Module1.string_16_10(end[i]);
+            }
+            tb_DBNo.Text = change ? db.DB : "";
         }
 
         private void dgv_PN_connection_param_CellLeave(object sender, DataGridViewCellEventArgs e)
