@@ -93,6 +93,46 @@ namespace ModbusTCP_Wizard
                             panel_PN_red_conn_1.Show();
                             break;
                     }
+                    set_cell_states();
+                    break;
+
+                // CP and PN have no page 6: they jump to the data areas, as Back jumps by two
+                case 5:
+                    if (!check_page_5())
+                        return;
+                    switch (selected_product)
+                    {
+                        case 0:
+                            panel_CP_connection.Hide();
+                            break;
+                        case 1:
+                            panel_CP_red_conn_1.Hide();
+                            panel_CP_red_conn_2.Show();
+                            break;
+                        case 2:
+                            panel_PN_connection.Hide();
+                            break;
+                        case 3:
+                            panel_PN_red_conn_1.Hide();
+                            panel_PN_red_server.Visible = rb_PN_red_server.Checked;
+                            panel_PN_red_client.Visible = !rb_PN_red_server.Checked;
+                            panel_PN_red_conn_2.Show();
+                            break;
+                    }
+                    if (selected_product % 2 == 0)
+                    {
+                        page_counter++;
+                        hl_changer(page_counter + 1);
+                        panel_data_areas.Show();
+                    }
+                    break;
+
+                case 6:
+                    if (!check_page_6())
+                        return;
+                    panel_CP_red_conn_2.Hide();
+                    panel_PN_red_conn_2.Hide();
+                    panel_data_areas.Show();
                     break;
             }
             page_counter++;
@@ -219,6 +259,25 @@ namespace ModbusTCP_Wizard
 
         private static readonly string[] conn_names = { "0A", "1A", "0B", "1B" };
 
+        // the cells and lists that the chosen roles and redundancy kinds open
+        private void set_cell_states()
+        {
+            if (rb_PN_client.Checked)
+                rb_PN_client_CheckedChanged(rb_PN_client, EventArgs.Empty);
+            if (rb_PN_red_ds_red.Checked)
+                rb_PN_red_ds_red_CheckedChanged(rb_PN_red_ds_red, EventArgs.Empty);
+            rb_PN_red_ss_s7_CheckedChanged(rb_PN_red_ss_s7, EventArgs.Empty);
+            rb_PN_red_ss_dev_CheckedChanged(rb_PN_red_ss_dev, EventArgs.Empty);
+            cb_PN_red_loc_port_CheckedChanged(cb_PN_red_spec_loc_port, EventArgs.Empty);
+            cb_PN_red_spec_rem_CheckedChanged(cb_PN_red_spec_rem_ip, EventArgs.Empty);
+            if (rb_CP_red_red_ds.Checked)
+                rb_CP_red_red_ds_CheckedChanged(rb_CP_red_red_ds, EventArgs.Empty);
+            else if (rb_CP_red_ss_s7.Checked)
+                rb_CP_red_ss_s7_CheckedChanged(rb_CP_red_ss_s7, EventArgs.Empty);
+            else
+                rb_CP_red_ss_dev_CheckedChanged(rb_CP_red_ss_dev, EventArgs.Empty);
+        }
+
         // the pages' defaults for a new DB
         private void reset_pages()
         {
@@ -324,32 +383,203 @@ namespace ModbusTCP_Wizard
             tb_DBNo.Text = change ? db.DB : "";
         }
 
+        // what each column of the PN grids holds
+        private static readonly string[] kinds_PN = { "id", "name", "ip", "port", "port" };
+        private static readonly string[] kinds_PN_red_server = { "", "id", "name", "port", "ip" };
+        private static readonly string[] kinds_PN_red_client = { "", "id", "name", "ip", "port", "port" };
+
+        // true when the text is valid for a column of this kind; a name takes any text
+        private static bool valid_value(string kind, string text)
+        {
+            int number;
+            switch (kind)
+            {
+                case "id":
+                    return int.TryParse(text, out number) && number >= 1 && number <= 4095;
+                case "port":
+                    return int.TryParse(text, out number) && number >= 1 && number <= 65535;
+                case "ip":
+                    string[] parts = text.Split('.');
+                    if (parts.Length != 4)
+                        return false;
+                    foreach (string part in parts)
+                        if (part.Length > 3 || !int.TryParse(part, out number) || number < 0 || number > 255)
+                            return false;
+                    return true;
+                default:
+                    return true;
+            }
+        }
+
+        // warns when a value typed into an editable cell does not fit its column
+        private bool check_cell(DataGridView grid, string[] kinds, int row, int column, object value)
+        {
+            string text = value == null ? "" : value.ToString().Trim();
+            if (grid.Rows[row].Cells[column].ReadOnly || text == "" || valid_value(kinds[column], text))
+                return true;
+            switch (kinds[column])
+            {
+                case "id":
+                    warn_value("Bitte geben Sie eine gültige Verbindungs-ID ein (1-4095).", "Please enter a valid connection ID (1-4095).");
+                    break;
+                case "port":
+                    warn_value("Bitte geben Sie einen gültigen Port ein (1-65535).", "Please enter a valid port (1-65535).");
+                    break;
+                default:
+                    warn_value("Bitte geben Sie eine gültige IP-Adresse ein.", "Please enter a valid IP address.");
+                    break;
+            }
+            return false;
+        }
+
+        private void warn_value(string text_de, string text_en)
+        {
+            if (german)
+                new Custom_MB(text_de, "Warnung", Custom_MB.button.OK, german).ShowDialog(this);
+            else
+                new Custom_MB(text_en, "Warning", Custom_MB.button.OK, german).ShowDialog(this);
+        }
+
         private void dgv_PN_connection_param_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
+            check_cell(dgv_PN_connection_param, kinds_PN, e.RowIndex, e.ColumnIndex, dgv_PN_connection_param.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue);
         }
 
         private void dgv_PN_red_server_conn_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
+            e.Cancel = !check_cell(dgv_PN_red_server_conn, kinds_PN_red_server, e.RowIndex, e.ColumnIndex, e.FormattedValue);
         }
 
+        // an editable cell opens for typing when it is entered
         private void dgv_PN_red_server_conn_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
+            if (!dgv_PN_red_server_conn.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly)
+                dgv_PN_red_server_conn.BeginEdit(true);
         }
 
         private void dgv_PN_red_client_conn_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
+            e.Cancel = !check_cell(dgv_PN_red_client_conn, kinds_PN_red_client, e.RowIndex, e.ColumnIndex, e.FormattedValue);
         }
 
         private void dgv_PN_red_client_conn_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
+            if (!dgv_PN_red_client_conn.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly)
+                dgv_PN_red_client_conn.BeginEdit(true);
         }
 
+        // the flag is written with the DB (conn_at_startup)
         private void cb_PN_conn_at_startup_CheckedChanged(object sender, EventArgs e)
         {
         }
 
         private void cb_PN_red_conn_at_startup_CheckedChanged(object sender, EventArgs e)
         {
+        }
+
+        // every editable cell of these rows holds a valid value (a name may stay empty)
+        private bool check_grid(DataGridView grid, string[] kinds, int[] rows)
+        {
+            foreach (int row in rows)
+                for (int column = 0; column < kinds.Length; column++)
+                {
+                    object value = grid.Rows[row].Cells[column].Value;
+                    if (kinds[column] == "" || kinds[column] == "name" || grid.Rows[row].Cells[column].ReadOnly)
+                        continue;
+                    if (!check_cell(grid, kinds, row, column, value == null || value.ToString().Trim() == "" ? "-" : value))
+                    {
+                        hl_changer(page_counter);
+                        grid.CurrentCell = grid.Rows[row].Cells[column];
+                        return false;
+                    }
+                }
+            return true;
+        }
+
+        // the rows of the red grids that the redundancy kind uses
+        private int[] red_rows()
+        {
+            if (rb_PN_red_ss_s7.Checked)
+                return new int[] { 0, 1 };
+            if (rb_PN_red_ss_dev.Checked)
+                return new int[] { 0, 2 };
+            return new int[] { 0, 1, 2, 3 };
+        }
+
+        // the first connection page: the CP and PN products go on to the data areas (page 7)
+        private bool check_page_5()
+        {
+            if (selected_product == 0)
+            {
+                if (cb_CP_CP.SelectedIndex < 0)
+                {
+                    warn("Bitte wählen Sie einen CP aus.", "Please choose a CP.");
+                    return false;
+                }
+                if (cb_CP_ID.SelectedIndex < 0)
+                {
+                    warn("Bitte wählen Sie eine Verbindungs-ID aus.", "Please choose a connection ID.");
+                    return false;
+                }
+            }
+            else if (selected_product == 2)
+            {
+                if (cb_PN_used_if.SelectedIndex < 0)
+                {
+                    warn("Bitte wählen Sie eine Schnittstelle aus.", "Please choose an interface.");
+                    return false;
+                }
+                dgv_PN_connection_param.EndEdit();
+                if (!check_grid(dgv_PN_connection_param, kinds_PN, new int[] { 0 }))
+                    return false;
+            }
+            return true;
+        }
+
+        // the second connection page of the red products
+        private bool check_page_6()
+        {
+            if (selected_product == 1)
+            {
+                ComboBox[] cps = { cb_CP_red_cp_0, cb_CP_red_cp_1, cb_CP_red_cp_0, cb_CP_red_cp_1 };
+                ComboBox[] ids = { cb_CP_red_ID_0A, cb_CP_red_ID_1A, cb_CP_red_ID_0B, cb_CP_red_ID_1B };
+                for (int i = 0; i < 4; i++)
+                {
+                    if (!ids[i].Enabled)
+                        continue;
+                    if (cps[i].SelectedIndex < 0)
+                    {
+                        warn("Bitte wählen Sie einen CP aus.", "Please choose a CP.");
+                        return false;
+                    }
+                    if (ids[i].SelectedIndex < 0)
+                    {
+                        warn("Bitte wählen Sie eine Verbindungs-ID aus.", "Please choose a connection ID.");
+                        return false;
+                    }
+                    // the IDs of one CP are distinct
+                    for (int j = 0; j < i; j++)
+                        if (ids[j].Enabled && cps[j].SelectedIndex == cps[i].SelectedIndex && ids[j].SelectedIndex == ids[i].SelectedIndex)
+                        {
+                            warn("Die Verbindungs-IDs eines CPs müssen verschieden sein.", "The connection IDs of one CP must differ.");
+                            return false;
+                        }
+                }
+            }
+            else
+            {
+                bool server = rb_PN_red_server.Checked;
+                if ((server ? cb_PN_red_used_if_server : cb_PN_red_used_if_client).SelectedIndex < 0)
+                {
+                    warn("Bitte wählen Sie eine Schnittstelle aus.", "Please choose an interface.");
+                    return false;
+                }
+                DataGridView grid = server ? dgv_PN_red_server_conn : dgv_PN_red_client_conn;
+                grid.EndEdit();
+                if (!check_grid(grid, server ? kinds_PN_red_server : kinds_PN_red_client, red_rows()))
+                    return false;
+            }
+            return true;
         }
 
         private void but_read_IC_Click(object sender, EventArgs e)

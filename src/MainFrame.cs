@@ -344,6 +344,9 @@ namespace ModbusTCP_Wizard {
             foreach (ComboBox cb in arr_cb_type)
                 cb.SelectedIndex = 0;
             dgv_PN_connection_param.Rows.Add();
+            // rows tall enough to show their text
+            dgv_PN_red_server_conn.RowTemplate.Height = 22;
+            dgv_PN_red_client_conn.RowTemplate.Height = 22;
             dgv_PN_red_server_conn.Rows.Add(4);
             dgv_PN_red_client_conn.Rows.Add(4);
             hl_changer(0);
