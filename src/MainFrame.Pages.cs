@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using SimaticLib;
 using S7HCOM_XLib;
@@ -133,6 +134,31 @@ namespace ModbusTCP_Wizard
                     panel_CP_red_conn_2.Hide();
                     panel_PN_red_conn_2.Hide();
                     panel_data_areas.Show();
+                    break;
+
+                // check_values warns about a fault itself
+                case 7:
+                    if (!check_values())
+                    {
+                        hl_changer(page_counter);
+                        return;
+                    }
+                    panel_data_areas.Hide();
+                    panel_DB_number.Show();
+                    break;
+
+                case 8:
+                    if (!no_number_event_DBNo((object)tb_DBNo))
+                    {
+                        hl_changer(page_counter);
+                        return;
+                    }
+                    db_no = tb_DBNo.Text.Trim();
+                    lv_conn_overview.Items.Clear();
+                    foreach (string[] conn in conns_to_write())
+                        lv_conn_overview.Items.Add(new ListViewItem(new string[] { db_no, conn[0], conn[1], conn[2], conn[3], conn[4], conn[5], conn[6] }));
+                    panel_DB_number.Hide();
+                    panel_overview.Show();
                     break;
             }
             page_counter++;
@@ -504,6 +530,56 @@ namespace ModbusTCP_Wizard
             if (rb_PN_red_ss_dev.Checked)
                 return new int[] { 0, 2 };
             return new int[] { 0, 1, 2, 3 };
+        }
+
+        // the text of a cell that its role and options open, else ""
+        private static string cell(DataGridView grid, int row, int column)
+        {
+            DataGridViewCell c = grid.Rows[row].Cells[column];
+            return c.ReadOnly || c.Value == null ? "" : c.Value.ToString().Trim();
+        }
+
+        /// <summary>
+        /// The connections that the DB will hold: ID, CP or interface, logical address, remote IP,
+        /// remote port, local port, name and the index of the connection (0A, 1A, 0B, 1B).
+        /// </summary>
+        private List<string[]> conns_to_write()
+        {
+            List<string[]> conns = new List<string[]>();
+            switch (selected_product)
+            {
+                case 0:
+                    conns.Add(new string[] { cb_CP_ID.Text, cb_CP_CP.Text, tb_CP_laddr.Text, "", "", "", "", "0" });
+                    break;
+                case 1:
+                    ComboBox[] cps = { cb_CP_red_cp_0, cb_CP_red_cp_1, cb_CP_red_cp_0, cb_CP_red_cp_1 };
+                    TextBox[] laddrs = { tb_CP_red_laddr_0, tb_CP_red_laddr_1, tb_CP_red_laddr_0, tb_CP_red_laddr_1 };
+                    ComboBox[] ids = { cb_CP_red_ID_0A, cb_CP_red_ID_1A, cb_CP_red_ID_0B, cb_CP_red_ID_1B };
+                    for (int k = 0; k < 4; k++)
+                        if (ids[k].Enabled)
+                            conns.Add(new string[] { ids[k].Text, cps[k].Text, laddrs[k].Text, "", "", "", "", k.ToString() });
+                    break;
+                case 2:
+                    DataGridView pn = dgv_PN_connection_param;
+                    conns.Add(new string[] { cell(pn, 0, 0), cb_PN_used_if.Text, "", cell(pn, 0, 2), cell(pn, 0, 3), cell(pn, 0, 4), cell(pn, 0, 1), "0" });
+                    break;
+                case 3:
+                    foreach (int k in red_rows())
+                    {
+                        if (rb_PN_red_server.Checked)
+                        {
+                            DataGridView server = dgv_PN_red_server_conn;
+                            conns.Add(new string[] { cell(server, k, 1), cb_PN_red_used_if_server.Text, "", cell(server, k, 4), "", cell(server, k, 3), cell(server, k, 2), k.ToString() });
+                        }
+                        else
+                        {
+                            DataGridView client = dgv_PN_red_client_conn;
+                            conns.Add(new string[] { cell(client, k, 1), cb_PN_red_used_if_client.Text, "", cell(client, k, 3), cell(client, k, 4), cell(client, k, 5), cell(client, k, 2), k.ToString() });
+                        }
+                    }
+                    break;
+            }
+            return conns;
         }
 
         // the first connection page: the CP and PN products go on to the data areas (page 7)
