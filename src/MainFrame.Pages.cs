@@ -160,6 +160,34 @@ namespace ModbusTCP_Wizard
                     panel_DB_number.Hide();
                     panel_overview.Show();
                     break;
+
+                // writes and compiles the DB; Next waits for cb_again or cb_lic
+                case 9:
+                    write_db();
+                    panel_overview.Hide();
+                    panel_comp_report.Show();
+                    cb_again.Checked = false;
+                    cb_lic.Checked = false;
+                    but_next.Enabled = false;
+                    break;
+
+                case 10:
+                    panel_comp_report.Hide();
+                    if (cb_lic.Checked)
+                    {
+                        panel_IC_RK.Show();
+                        page_counter = 20;
+                        hl_changer(page_counter + 1);
+                        but_next.Enabled = false;
+                        break;
+                    }
+                    // again: product selection, with the pages reset for a new DB (captions of case 11)
+                    rb_new.Checked = true;
+                    reset_pages();
+                    mainframe_text_changer(4);
+                    panel_product.Show();
+                    page_counter = 0;
+                    break;
             }
             page_counter++;
         }
@@ -310,7 +338,7 @@ namespace ModbusTCP_Wizard
             for (int i = 0; i < 8; i++)
             {
                 arr_cb_type[i].SelectedIndex = 0;
-                arr_cb_interface[i].Checked = false;
+                arr_cb_interface[i].CheckState = CheckState.Unchecked;
                 arr_tb_db[i].Text = "";
                 arr_tb_start[i].Text = "";
                 arr_tb_end[i].Text = "";
@@ -401,7 +429,8 @@ namespace ModbusTCP_Wizard
                 // the first row's list has no "unused" entry
                 int t = Convert.ToInt32(type[i], 16);
                 arr_cb_type[i].SelectedIndex = i == 0 ? t - 1 : t;
-                arr_cb_interface[i].Checked = t != 0 && Convert.ToInt32(db_no[i], 16) == 0;
+                // CheckState raises CheckStateChanged, which the interface boxes handle
+                arr_cb_interface[i].CheckState = t != 0 && Convert.ToInt32(db_no[i], 16) == 0 ? CheckState.Checked : CheckState.Unchecked;
                 arr_tb_db[i].Text = arr_cb_interface[i].Checked ? "" : Module1.string_16_10(db_no[i]);
                 arr_tb_start[i].Text = Module1.string_16_10(start[i]);
                 arr_tb_end[i].Text = Module1.string_16_10(end[i]);
@@ -670,8 +699,14 @@ namespace ModbusTCP_Wizard
         {
         }
 
+        // removes the temporary source files the wizard wrote
         private void MainFrame_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (exit_w_o_clean)
+                return;
+            foreach (string file in temp_files)
+                if (System.IO.File.Exists(file))
+                    System.IO.File.Delete(file);
         }
     }
 }
