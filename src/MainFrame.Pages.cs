@@ -687,16 +687,66 @@ namespace ModbusTCP_Wizard
             return true;
         }
 
+        // the value of a member in the value lines of a DB source, or null
+        private static string member_value(string source, string name)
+        {
+            System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(source, @"^\s*" + name + @"\s*:=\s*'([^']*)'", System.Text.RegularExpressions.RegexOptions.Multiline);
+            return m.Success ? m.Groups[1].Value : null;
+        }
+
+        // reads IDENT_CODE of the instance DB from the PLC and shows it as text and DataMatrix code
         private void but_read_IC_Click(object sender, EventArgs e)
         {
+            string name = "DB" + mtb_IC_IDB_No.Text.Replace(" ", "");
+            S7Block block = SProg.Online.Block(name);
+            string code = block == null ? null : member_value(block.Source, "IDENT_CODE");
+            if (code == null)
+            {
+                warn_value(name + " mit IDENT_CODE wurde auf der SPS nicht gefunden.", name + " with IDENT_CODE was not found on the PLC.");
+                return;
+            }
+            tb_IC.Text = code;
+            pictureBox1.Image = new DataMatrix.net.DmtxImageEncoder().EncodeImage(code);
+            pictureBox1.Visible = true;
+            label_scan_IC_Text.Visible = true;
         }
 
+        // writes the typed key into REG_KEY of the offline instance DB; the wizard checks no key
         private void but_RK_to_oDB_Click(object sender, EventArgs e)
         {
+            string name = "DB" + mtb_RK_DB.Text.Replace(" ", "");
+            S7Block block = SBCon.Block(name);
+            if (block == null || member_value(block.Source, "REG_KEY") == null)
+            {
+                warn_value(name + " mit REG_KEY wurde im Bausteinordner nicht gefunden.", name + " with REG_KEY was not found in the block folder.");
+                return;
+            }
+            string source = System.Text.RegularExpressions.Regex.Replace(block.Source, @"^(\s*REG_KEY\s*:=\s*)'[^']*'", "${1}'" + mtb_RK_insert.Text + "'", System.Text.RegularExpressions.RegexOptions.Multiline);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name + ".awl");
+            System.IO.File.WriteAllText(file, source);
+            temp_files.Add(file);
+            string report = SSCon.Import(file).Compile();
+            if (!report.Contains(" 0 error(s)"))
+            {
+                warn_value(report, report);
+                return;
+            }
+            if (german)
+                new Custom_MB("Der REG_KEY wurde in " + name + " geschrieben.", "Info", Custom_MB.button.OK, german).ShowDialog(this);
+            else
+                new Custom_MB("The REG_KEY was written into " + name + ".", "Info", Custom_MB.button.OK, german).ShowDialog(this);
+            but_dl_to_plc.Enabled = true;
         }
 
+        // downloads the instance DB with its REG_KEY to the PLC
         private void but_dl_to_plc_Click(object sender, EventArgs e)
         {
+            string name = "DB" + mtb_RK_DB.Text.Replace(" ", "");
+            SBCon.Block(name).Download();
+            if (german)
+                new Custom_MB(name + " wurde in die SPS geladen.", "Info", Custom_MB.button.OK, german).ShowDialog(this);
+            else
+                new Custom_MB(name + " was downloaded to the PLC.", "Info", Custom_MB.button.OK, german).ShowDialog(this);
         }
 
         // removes the temporary source files the wizard wrote
