@@ -20,7 +20,7 @@ namespace ModbusTCP_Wizard
             lv_projects.HideSelection = false;
             lv_projects.Location = new Point(12, 12);
             lv_projects.Size = new Size(520, 200);
-            lv_projects.Columns.Add(mainFrame.german ? "Name" : "Name", 150);
+            lv_projects.Columns.Add("Name", 150);
             lv_projects.Columns.Add(mainFrame.german ? "Ablagepfad" : "Path", 360);
             foreach (S7Project project in S.Projects)
                 lv_projects.Items.Add(new ListViewItem(new string[] { project.Name, project.LogPath }));

@@ -11,9 +11,7 @@ namespace ModbusTCP_Wizard
     // the products, as selected_product and mainframe_text_changer number them
     public enum object_type
     {
-        CP = 0,
         CP_RED = 1,
-        PN = 2,
         PN_RED = 3
     }
 }

@@ -61,8 +61,7 @@ namespace SimaticLib
         public string Name { get; private set; }
         public string LogPath { get; private set; }
         public List<S7Program> Programs { get; private set; }
-        // station name and its modules, from station.txt: name;rack;slot;ip;laddr;order;kind;device id
-        public string StationName { get; private set; }
+        // the modules of its station, from station.txt: name;rack;slot;ip;laddr;order;kind;device id
         public List<IS7Module> Modules { get; private set; }
 
         internal S7Project(string dir)
@@ -76,10 +75,7 @@ namespace SimaticLib
                     continue;
                 string[] f = line.Split(';');
                 if (f[0] == "STATION")
-                {
-                    StationName = f[1];
                     continue;
-                }
                 Modules.Add(new S7Module { Name = f[0], Rack = int.Parse(f[1]), Slot = int.Parse(f[2]), IPAddress = f[3], LogAddress = f[4], OrderNumber = f[5], Kind = f[6], LocalDeviceId = f[7] });
             }
             Programs = new List<S7Program>();
