@@ -128,9 +128,12 @@ namespace ModbusTCP_Wizard
                     }
                     break;
 
+                // CP and PN show their one connection page here when Back came from page 7
                 case 6:
-                    if (!check_page_6())
+                    if (selected_product % 2 == 0 ? !check_page_5() : !check_page_6())
                         return;
+                    panel_CP_connection.Hide();
+                    panel_PN_connection.Hide();
                     panel_CP_red_conn_2.Hide();
                     panel_PN_red_conn_2.Hide();
                     panel_data_areas.Show();

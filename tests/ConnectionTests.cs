@@ -54,6 +54,9 @@ public class ConnectionTests
             Assert.True(w.C<Panel>("panel_data_areas").Visible);
             w.Back();
             Assert.Equal(6, w.Page);
+            w.Next();
+            Assert.Empty(w.Messages);
+            Assert.Equal(7, w.Page);
         }
     }
 
