@@ -199,10 +199,7 @@ namespace ModbusTCP_Wizard
         private void warn(string text_de, string text_en)
         {
             hl_changer(page_counter);
-            if (german)
-                new Custom_MB(text_de, "Warnung", Custom_MB.button.OK, german).ShowDialog(this);
-            else
-                new Custom_MB(text_en, "Warning", Custom_MB.button.OK, german).ShowDialog(this);
+            warn_value(text_de, text_en);
         }
 
         // lists the CPs of the station that holds the chosen program
@@ -490,6 +487,7 @@ namespace ModbusTCP_Wizard
             return false;
         }
 
+        // shows a warning in the language of the wizard
         private void warn_value(string text_de, string text_en)
         {
             if (german)
