@@ -258,6 +258,12 @@ namespace ModbusTCP_Wizard
             return string.Join("\r\n", lines) + "\r\n";
         }
 
+        // the compile report of the engineering system counts no errors
+        private static bool compiled_without_errors(string report)
+        {
+            return report.Contains(" 0 error(s)");
+        }
+
         /// <summary>
         /// Writes the DB source into a temporary file, imports it into the sources and compiles it
         /// into the block folder; page 10 shows the report. Change writes over the chosen DB.
@@ -269,7 +275,7 @@ namespace ModbusTCP_Wizard
             System.IO.File.WriteAllText(file, db_source(number));
             temp_files.Add(file);
             string compiled = SSCon.Import(file).Compile();
-            bool errors = !compiled.Contains(" 0 error(s)");
+            bool errors = !compiled_without_errors(compiled);
             string report = (german ? "Parameter-DB: DB" : "Parameter DB: DB") + number + "\r\n" + (german ? "Produkt: " : "Product: ") + product_name[selected_product] + "\r\n" + (german ? "Verbindungen: " : "Connections written: ") + lv_conn_overview.Items.Count + "\r\n";
             foreach (ListViewItem item in lv_conn_overview.Items)
                 report += "   ID " + item.SubItems[1].Text + ", " + item.SubItems[2].Text + (item.SubItems[4].Text == "" ? "" : ", " + item.SubItems[4].Text) + (item.SubItems[7].Text == "" ? "" : ", " + item.SubItems[7].Text) + "\r\n";

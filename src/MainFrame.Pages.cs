@@ -79,21 +79,7 @@ namespace ModbusTCP_Wizard
                     else
                         load_db((Datablock)al_db[Convert.ToInt32(lv_DB.SelectedItems[0].SubItems[10].Text)], rb_change.Checked);
                     panel_reread.Hide();
-                    switch (selected_product)
-                    {
-                        case 0:
-                            panel_CP_connection.Show();
-                            break;
-                        case 1:
-                            panel_CP_red_conn_1.Show();
-                            break;
-                        case 2:
-                            panel_PN_connection.Show();
-                            break;
-                        case 3:
-                            panel_PN_red_conn_1.Show();
-                            break;
-                    }
+                    first_connection_panel().Show();
                     set_cell_states();
                     break;
 
@@ -101,24 +87,14 @@ namespace ModbusTCP_Wizard
                 case 5:
                     if (!check_page_5())
                         return;
-                    switch (selected_product)
+                    first_connection_panel().Hide();
+                    if (selected_product == 1)
+                        panel_CP_red_conn_2.Show();
+                    else if (selected_product == 3)
                     {
-                        case 0:
-                            panel_CP_connection.Hide();
-                            break;
-                        case 1:
-                            panel_CP_red_conn_1.Hide();
-                            panel_CP_red_conn_2.Show();
-                            break;
-                        case 2:
-                            panel_PN_connection.Hide();
-                            break;
-                        case 3:
-                            panel_PN_red_conn_1.Hide();
-                            panel_PN_red_server.Visible = rb_PN_red_server.Checked;
-                            panel_PN_red_client.Visible = !rb_PN_red_server.Checked;
-                            panel_PN_red_conn_2.Show();
-                            break;
+                        panel_PN_red_server.Visible = rb_PN_red_server.Checked;
+                        panel_PN_red_client.Visible = !rb_PN_red_server.Checked;
+                        panel_PN_red_conn_2.Show();
                     }
                     if (selected_product % 2 == 0)
                     {
@@ -195,6 +171,12 @@ namespace ModbusTCP_Wizard
             page_counter++;
         }
 
+        // the product's first connection page (page 5)
+        private Panel first_connection_panel()
+        {
+            return new Panel[] { panel_CP_connection, panel_CP_red_conn_1, panel_PN_connection, panel_PN_red_conn_1 }[selected_product];
+        }
+
         // shows a warning in the language of the wizard and keeps the page with its captions
         private void warn(string text_de, string text_en)
         {
@@ -245,7 +227,7 @@ namespace ModbusTCP_Wizard
 
         private void rb_IC_RK_CheckedChanged(object sender, EventArgs e)
         {
-            but_next.Enabled = rb_gen_pdb.Checked || rb_IC_RK.Checked;
+            rb_gen_pdb_CheckedChanged(sender, e);
         }
 
         private void pb_CP_red_ds_red_Click(object sender, EventArgs e)
@@ -318,8 +300,7 @@ namespace ModbusTCP_Wizard
         {
             if (rb_PN_client.Checked)
                 rb_PN_client_CheckedChanged(rb_PN_client, EventArgs.Empty);
-            if (rb_PN_red_ds_red.Checked)
-                rb_PN_red_ds_red_CheckedChanged(rb_PN_red_ds_red, EventArgs.Empty);
+            rb_PN_red_ds_red_CheckedChanged(rb_PN_red_ds_red, EventArgs.Empty);
             rb_PN_red_ss_s7_CheckedChanged(rb_PN_red_ss_s7, EventArgs.Empty);
             rb_PN_red_ss_dev_CheckedChanged(rb_PN_red_ss_dev, EventArgs.Empty);
             cb_PN_red_loc_port_CheckedChanged(cb_PN_red_spec_loc_port, EventArgs.Empty);
@@ -727,7 +708,7 @@ namespace ModbusTCP_Wizard
             System.IO.File.WriteAllText(file, source);
             temp_files.Add(file);
             string report = SSCon.Import(file).Compile();
-            if (!report.Contains(" 0 error(s)"))
+            if (!compiled_without_errors(report))
             {
                 warn_value(report, report);
                 return;
