@@ -144,9 +144,10 @@ namespace ModbusTCP_Wizard
             return Convert.ToInt32(number == "" ? "0" : number).ToString("X");
         }
 
+        // the declaration takes the plain name, the value line the dotted one
         private static void member(List<string> decl, List<string> values, string name, string type, string value)
         {
-            decl.Add("   " + name + " : " + type + ";");
+            decl.Add("   " + name.Substring(name.LastIndexOf('.') + 1) + " : " + type + ";");
             values.Add("   " + name + " := " + value + "; ");
         }
 
@@ -174,7 +175,7 @@ namespace ModbusTCP_Wizard
             int[] lengths = { 16, 6, 6, 16, 6 };
             for (int a = 0; a < arrays.Length; a++)
             {
-                decl.Add("   " + name + "." + arrays[a] + " : ARRAY [1 .. " + lengths[a] + "] OF BYTE;");
+                decl.Add("   " + arrays[a] + " : ARRAY [1 .. " + lengths[a] + "] OF BYTE;");
                 for (int i = 0; i < lengths[a]; i++)
                 {
                     int value = 0;
@@ -266,17 +267,16 @@ namespace ModbusTCP_Wizard
 
         /// <summary>
         /// Writes the DB source into a temporary file, imports it into the sources and compiles it
-        /// into the block folder; page 10 shows the report. Change writes over the chosen DB.
+        /// into the block folder under the number of page 8; page 10 shows the report.
         /// </summary>
         private void write_db()
         {
-            string number = rb_change.Checked ? lv_DB.SelectedItems[0].SubItems[1].Text : db_no;
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "DB" + number + ".awl");
-            System.IO.File.WriteAllText(file, db_source(number));
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "DB" + db_no + ".awl");
+            System.IO.File.WriteAllText(file, db_source(db_no));
             temp_files.Add(file);
             string compiled = SSCon.Import(file).Compile();
             bool errors = !compiled_without_errors(compiled);
-            string report = (german ? "Parameter-DB: DB" : "Parameter DB: DB") + number + "\r\n" + (german ? "Produkt: " : "Product: ") + product_name[selected_product] + "\r\n" + (german ? "Verbindungen: " : "Connections written: ") + lv_conn_overview.Items.Count + "\r\n";
+            string report = (german ? "Parameter-DB: DB" : "Parameter DB: DB") + db_no + "\r\n" + (german ? "Produkt: " : "Product: ") + product_name[selected_product] + "\r\n" + (german ? "Verbindungen: " : "Connections written: ") + lv_conn_overview.Items.Count + "\r\n";
             foreach (ListViewItem item in lv_conn_overview.Items)
                 report += "   ID " + item.SubItems[1].Text + ", " + item.SubItems[2].Text + (item.SubItems[4].Text == "" ? "" : ", " + item.SubItems[4].Text) + (item.SubItems[7].Text == "" ? "" : ", " + item.SubItems[7].Text) + "\r\n";
             tb_compile_report.Text = report + "\r\n" + compiled.Replace("\r\n", "\n").Replace("\n", "\r\n");

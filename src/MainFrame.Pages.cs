@@ -10,11 +10,13 @@ namespace ModbusTCP_Wizard
     {
         /// <summary>
         /// Steps one page forward, the twin of but_back_Click: captions for the next page, then
-        /// the panels, then page_counter once at the end.
+        /// the panels, then page_counter once at the end. Pages 5 to 8 set the captions once their
+        /// checks pass, so that a warning shows its own page's.
         /// </summary>
         private void but_next_Click(object sender, EventArgs e)
         {
-            hl_changer(page_counter + 1);
+            if (page_counter < 5 || page_counter > 8)
+                hl_changer(page_counter + 1);
             switch (page_counter)
             {
                 case 0:
@@ -87,6 +89,7 @@ namespace ModbusTCP_Wizard
                 case 5:
                     if (!check_page_5())
                         return;
+                    hl_changer(page_counter + 1);
                     first_connection_panel().Hide();
                     if (selected_product == 1)
                         panel_CP_red_conn_2.Show();
@@ -108,6 +111,7 @@ namespace ModbusTCP_Wizard
                 case 6:
                     if (selected_product % 2 == 0 ? !check_page_5() : !check_page_6())
                         return;
+                    hl_changer(page_counter + 1);
                     panel_CP_connection.Hide();
                     panel_PN_connection.Hide();
                     panel_CP_red_conn_2.Hide();
@@ -118,20 +122,16 @@ namespace ModbusTCP_Wizard
                 // check_values warns about a fault itself
                 case 7:
                     if (!check_values())
-                    {
-                        hl_changer(page_counter);
                         return;
-                    }
+                    hl_changer(page_counter + 1);
                     panel_data_areas.Hide();
                     panel_DB_number.Show();
                     break;
 
                 case 8:
                     if (!no_number_event_DBNo((object)tb_DBNo))
-                    {
-                        hl_changer(page_counter);
                         return;
-                    }
+                    hl_changer(page_counter + 1);
                     db_no = tb_DBNo.Text.Trim();
                     lv_conn_overview.Items.Clear();
                     foreach (string[] conn in conns_to_write())
@@ -298,8 +298,13 @@ namespace ModbusTCP_Wizard
         // the cells and lists that the chosen roles and redundancy kinds open
         private void set_cell_states()
         {
+            // the client branch unticks "specify local port", which load_db may have ticked
             if (rb_PN_client.Checked)
+            {
+                bool local_port = cb_PN_spec_rem_loc.Checked;
                 rb_PN_client_CheckedChanged(rb_PN_client, EventArgs.Empty);
+                cb_PN_spec_rem_loc.Checked = local_port;
+            }
             rb_PN_red_ds_red_CheckedChanged(rb_PN_red_ds_red, EventArgs.Empty);
             rb_PN_red_ss_s7_CheckedChanged(rb_PN_red_ss_s7, EventArgs.Empty);
             rb_PN_red_ss_dev_CheckedChanged(rb_PN_red_ss_dev, EventArgs.Empty);
@@ -313,9 +318,16 @@ namespace ModbusTCP_Wizard
                 rb_CP_red_ss_dev_CheckedChanged(rb_CP_red_ss_dev, EventArgs.Empty);
         }
 
-        // the pages' defaults for a new DB
+        // the pages' defaults for a new DB, as the wizard starts with them
         private void reset_pages()
         {
+            foreach (RadioButton rb in new RadioButton[] { rb_CP_client, rb_CP_red_Client, rb_CP_red_red_ds, rb_PN_client, rb_PN_red_client, rb_PN_red_ds_red })
+                rb.Checked = true;
+            foreach (CheckBox cb in new CheckBox[] { cb_CP_single_write, cb_CP_red_single_write, cb_PN_single_write, cb_PN_red_single_write, cb_PN_conn_at_startup, cb_PN_red_conn_at_startup, cb_PN_spec_rem_loc, cb_PN_red_spec_loc_port, cb_PN_red_spec_rem_ip })
+                cb.Checked = false;
+            foreach (ComboBox cb in new ComboBox[] { cb_CP_ID, cb_CP_red_ID_0A, cb_CP_red_ID_1A, cb_CP_red_ID_0B, cb_CP_red_ID_1B })
+                cb.SelectedIndex = -1;
+            tb_CP_laddr.Text = tb_CP_red_laddr_0.Text = tb_CP_red_laddr_1.Text = "";
             for (int i = 0; i < 8; i++)
             {
                 arr_cb_type[i].SelectedIndex = 0;
@@ -383,6 +395,8 @@ namespace ModbusTCP_Wizard
                     (server ? rb_PN_server : rb_PN_client).Checked = true;
                     cb_PN_single_write.Checked = single_write;
                     cb_PN_conn_at_startup.Checked = db.conn_at_startup == "TRUE";
+                    // a client's local port or a server's remote IP opens its cell
+                    cb_PN_spec_rem_loc.Checked = server ? db.get_ip_addr(0) != "0.0.0.0" : db.get_port(false, 0) != "0";
                     cb_PN_used_if.SelectedIndex = interface_index(db.conn_0A.local_device_id);
                     dgv_PN_connection_param.Rows[0].SetValues(Module1.string_16_10(db.conn_0A.id), db.conn_name[0], db.get_ip_addr(0), db.get_port(true, 0), db.get_port(false, 0));
                     break;
@@ -392,6 +406,8 @@ namespace ModbusTCP_Wizard
                     cb_PN_red_conn_at_startup.Checked = db.conn_at_startup == "TRUE";
                     (db.red_type == 3 ? rb_PN_red_ds_red : db.red_type == 1 ? rb_PN_red_ss_s7 : rb_PN_red_ss_dev).Checked = true;
                     (server ? cb_PN_red_used_if_server : cb_PN_red_used_if_client).SelectedIndex = interface_index(db.conn_0A.local_device_id);
+                    cb_PN_red_spec_loc_port.Checked = !server && Array.Exists(connections(db, 3), k => db.get_port(false, k) != "0");
+                    cb_PN_red_spec_rem_ip.Checked = server && Array.Exists(connections(db, 3), k => db.get_ip_addr(k) != "0.0.0.0");
                     foreach (int k in connections(db, 3))
                     {
                         if (server)
@@ -525,7 +541,6 @@ namespace ModbusTCP_Wizard
                         continue;
                     if (!check_cell(grid, kinds, row, column, value == null || value.ToString().Trim() == "" ? "-" : value))
                     {
-                        hl_changer(page_counter);
                         grid.CurrentCell = grid.Rows[row].Cells[column];
                         return false;
                     }

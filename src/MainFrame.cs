@@ -349,6 +349,8 @@ namespace ModbusTCP_Wizard {
             dgv_PN_red_client_conn.RowTemplate.Height = 22;
             dgv_PN_red_server_conn.Rows.Add(4);
             dgv_PN_red_client_conn.Rows.Add(4);
+            // the handlers set each cell's state; Mono opens no cell of a read-only column
+            PN_red_server_rem_ip.ReadOnly = false;
             hl_changer(0);
             but_back.Enabled = false;
         }

@@ -1,5 +1,5 @@
 // Stand-in for the engineering system's DB compiler: reads the frame, the header and the
-// declaration of a DB source.
+// declaration of a DB source, whose names must be plain identifiers.
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -67,6 +67,9 @@ namespace SimaticLib
                 }
                 if (depth == 0 || !line.Contains(":"))
                     continue;
+                string name = line.Substring(0, line.IndexOf(':')).Trim();
+                if (!Regex.IsMatch(name, @"^[A-Za-z_]\w*$"))
+                    errors.Add("invalid name " + name);
                 string type = line.Substring(line.IndexOf(':') + 1).Split(new[] { ":=", ";", "//" }, StringSplitOptions.None)[0].Trim().ToUpper();
                 if (type == "STRUCT")
                 {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -90,6 +91,7 @@ public class ConnectionTests
             grid.Rows[2].Cells[1].Value = "5000";
             w.Next();
             Assert.Equal(new[] { "Please enter a valid connection ID (1-4095)." }, w.Messages);
+            Assert.Equal(new[] { "Communication partner" }, w.Tops);
             Assert.Equal(6, w.Page);
             grid.Rows[2].Cells[1].Value = "22";
             w.Next();
@@ -116,6 +118,61 @@ public class ConnectionTests
             w.Next();
             Assert.Equal(6, w.Page);
             Assert.Equal(new[] { "The connection IDs of one CP must differ." }, w.Messages);
+        }
+    }
+
+    // what the controls of the PN red connection pages hold and open, grid cells included
+    static List<string> State(Control parent)
+    {
+        List<string> state = new List<string>();
+        foreach (Control c in parent.Controls)
+        {
+            string check = c is CheckBox ? ((CheckBox)c).Checked.ToString() : c is RadioButton ? ((RadioButton)c).Checked.ToString() : "";
+            state.Add(c.Name + "|" + c.Text + "|" + c.Enabled + "|" + check);
+            if (c is DataGridView)
+                foreach (DataGridViewRow row in ((DataGridView)c).Rows)
+                    foreach (DataGridViewCell cell in row.Cells)
+                        state.Add(c.Name + "|" + cell.RowIndex + "|" + cell.ColumnIndex + "|" + cell.Value + "|" + cell.ReadOnly);
+            state.AddRange(State(c));
+        }
+        return state;
+    }
+
+    static List<string> PN_red_pages(Wizard w)
+    {
+        List<string> state = State(w.C<Panel>("panel_PN_red_conn_1"));
+        state.AddRange(State(w.C<Panel>("panel_PN_red_conn_2")));
+        return state;
+    }
+
+    [Fact]
+    public void After_another_DB_a_new_one_starts_from_the_defaults()
+    {
+        using (Wizard w = new Wizard())
+        {
+            RereadTests.ToReread(w, "rb_pn_red");
+            w.Next();
+            List<string> start = PN_red_pages(w);
+            w.C<CheckBox>("cb_PN_red_single_write").Checked = true;
+            w.C<CheckBox>("cb_PN_red_conn_at_startup").Checked = true;
+            w.Next();
+            w.Check("rb_PN_red_ss_s7");
+            w.C<ComboBox>("cb_PN_red_used_if_client").SelectedIndex = 0;
+            w.C<CheckBox>("cb_PN_red_spec_loc_port").Checked = true;
+            DataGridView grid = w.C<DataGridView>("dgv_PN_red_client_conn");
+            for (int i = 0; i < 2; i++)
+                grid.Rows[i].SetValues(grid.Rows[i].Cells[0].Value, (40 + i).ToString(), "Tank " + i, "192.168.0." + (70 + i), "502", (4000 + i).ToString());
+            w.Next();
+            DataAreaTests.Area(w, 1, 0, "11", "0", "99");
+            w.Next();
+            w.C<TextBox>("tb_DBNo").Text = "202";
+            w.Next();
+            w.Next();
+            Assert.Contains("0 error(s)", w.C<TextBox>("tb_compile_report").Text);
+            WriteTests.Again(w);
+            w.Next();
+            Assert.Equal(5, w.Page);
+            Assert.Equal(start, PN_red_pages(w));
         }
     }
 }

@@ -41,6 +41,7 @@ public class DataAreaTests
             w.Next();
             Assert.Equal(7, w.Page);
             Assert.Equal(new[] { "The values in line 1 and line 2 are overlapping.", "End value is lower than the start value.", "The data blocks in line 1 and line 2 are identical." }, w.Messages.Take(3));
+            Assert.All(w.Tops, top => Assert.Equal("Modbus TCP address reference", top));
             Area(w, 2, 3, "12", "100", "149");
             w.Next();
             Assert.Equal(8, w.Page);
@@ -60,6 +61,7 @@ public class DataAreaTests
             w.Next();
             Assert.Equal(8, w.Page);
             Assert.Equal(new[] { "Please enter a valid data block number (1-16000)." }, w.Messages);
+            Assert.Equal(new[] { "Choose the parameter datablock" }, w.Tops);
         }
     }
 

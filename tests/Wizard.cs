@@ -14,6 +14,8 @@ public class Wizard : IDisposable
 {
     public readonly MainFrame F;
     public readonly List<string> Messages = new List<string>();
+    // the page caption shown with each message
+    public readonly List<string> Tops = new List<string>();
     public readonly string Projects;
     // answers ProjDia and BlkOrdDia; without it they are cancelled
     public Action<Form> Answer;
@@ -36,6 +38,7 @@ public class Wizard : IDisposable
                 if (form is Custom_MB)
                 {
                     foreach (Control c in form.Controls) if (c is Label) Messages.Add(c.Text);
+                    Tops.Add(Top);
                     form.Close();
                 }
                 else if (form is ProjDia || form is BlkOrdDia)
