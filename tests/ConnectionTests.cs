@@ -166,9 +166,7 @@ public class ConnectionTests
             DataAreaTests.Area(w, 1, 0, "11", "0", "99");
             w.Next();
             w.C<TextBox>("tb_DBNo").Text = "202";
-            w.Next();
-            w.Next();
-            Assert.Contains("0 error(s)", w.C<TextBox>("tb_compile_report").Text);
+            WriteTests.ToReport(w);
             WriteTests.Again(w);
             w.Next();
             Assert.Equal(5, w.Page);

@@ -55,7 +55,7 @@ public class WriteTests
     }
 
     // Next up to the report of page 10, keeping what the pages hold
-    static void ToReport(Wizard w)
+    public static void ToReport(Wizard w)
     {
         for (int i = 0; i < 6 && w.Page < 10; i++)
             w.Next();
