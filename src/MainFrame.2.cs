@@ -899,6 +899,10 @@ namespace ModbusTCP_Wizard
                         new Custom_MB(ex_help.Message, "Warning", button.OK, german).ShowDialog(this);
                     }
                 }
+                finally
+                {
+                    process.Dispose();
+                }
             }
         }
 

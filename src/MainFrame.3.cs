@@ -150,13 +150,13 @@ namespace ModbusTCP_Wizard
                                         // the result.
                                         if (string.IsNullOrEmpty(arr_tb_end[t11].Text) == false && string.IsNullOrEmpty(arr_tb_start[t11].Text) == false && Module1.inttest(arr_tb_start[t11].Text) && Module1.inttest(arr_tb_end[t11].Text) && arr_tb_start[t11].Text.Equals("") == false && arr_tb_end[t11].Text.Equals("") == false)
                                         {
-                                            // Two ranges are flagged as overlapping when either
-                                            // endpoint of the edited range falls inside [start,
-                                            // end] of the other row. Example: 10..20 against
-                                            // 15..30 is caught through the end value 20. Note that
-                                            // an edited range that fully encloses the other, such
-                                            // as 0..100 against 10..20, has neither endpoint
-                                            // inside and is not reported.
+                                            // Two ranges are flagged as overlapping when the end
+                                            // of the edited range falls inside [start, end] of the
+                                            // other row, or when the edited range starts at or
+                                            // before the other's end and ends after it. Example:
+                                            // 10..20 against 15..30 is caught through the end
+                                            // value 20, and 0..100 against 10..20 by the second
+                                            // test.
                                             if (Convert.ToInt32(arr_tb_end[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
                                             {
                                                 if (german)
@@ -169,7 +169,7 @@ namespace ModbusTCP_Wizard
                                                 }
                                                 return;
                                             }
-                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_start[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
                                             {
                                                 if (german)
                                                 {
@@ -227,7 +227,7 @@ namespace ModbusTCP_Wizard
                                                 }
                                                 return;
                                             }
-                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_start[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
                                             {
                                                 if (german)
                                                 {
@@ -282,7 +282,7 @@ namespace ModbusTCP_Wizard
                                                 }
                                                 return;
                                             }
-                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_start[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
                                             {
                                                 if (german)
                                                 {
@@ -415,7 +415,7 @@ namespace ModbusTCP_Wizard
                                                     return;
                                                 }
                                                 else if (Convert.ToInt32(arr_tb_start[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
-                                                    Convert.ToInt32(arr_tb_start[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                    Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
                                                 {
                                                     if (german)
                                                     {
@@ -475,7 +475,7 @@ namespace ModbusTCP_Wizard
                                                     return;
                                                 }
                                                 else if (Convert.ToInt32(arr_tb_start[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
-                                                    Convert.ToInt32(arr_tb_start[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                    Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
                                                 {
                                                     if (german)
                                                     {
@@ -531,7 +531,7 @@ namespace ModbusTCP_Wizard
                                                     return;
                                                 }
                                                 else if (Convert.ToInt32(arr_tb_start[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
-                                                    Convert.ToInt32(arr_tb_start[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                    Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
                                                 {
                                                     if (german)
                                                     {

@@ -233,8 +233,9 @@ namespace ModbusTCP_Wizard
 					{
 						new Custom_MB("Please enter a valid data block number (1-" + db_limit + ").", "Warning", button.OK,german).ShowDialog(this);
 					}
-					// Returns before the reset below, so an out-of-range number leaves the read
-					// button in its previous state and keeps the shown code.
+					// Returns before the reset below, so an out-of-range number disables the read
+					// button and keeps the shown code.
+					but_read_IC.Enabled = false;
 					return;
 				}
 				else

@@ -2761,6 +2761,7 @@ namespace ModbusTCP_Wizard
             resources.ApplyResources(this.pb_CP_red_ss_dev, "pb_CP_red_ss_dev");
             this.pb_CP_red_ss_dev.Name = "pb_CP_red_ss_dev";
             this.pb_CP_red_ss_dev.TabStop = false;
+            this.pb_CP_red_ss_dev.Click += new System.EventHandler(this.pb_CP_red_ss_dev_Click);
             // 
             // rb_CP_red_ss_dev
             // 

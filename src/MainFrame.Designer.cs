@@ -18,7 +18,7 @@ namespace ModbusTCP_Wizard
 				{
 					int count = S.Projects.Count;
 					enumerator = S.Projects.GetEnumerator();
-					for (int num = 1; num < count && enumerator.MoveNext(); num++)
+					for (int num = 1; num <= count && enumerator.MoveNext(); num++)
 					{
 						s7Project = (S7Project)enumerator.Current;
 						if (!s7Project.LogPath.Equals(this.tb_Project.Text))

@@ -240,6 +240,11 @@ namespace ModbusTCP_Wizard
             rb_CP_red_ss_s7.Checked = true;
         }
 
+        private void pb_CP_red_ss_dev_Click(object sender, EventArgs e)
+        {
+            rb_CP_red_ss_dev.Checked = true;
+        }
+
         private void pb_PN_red_ds_Click(object sender, EventArgs e)
         {
             rb_PN_red_ds_red.Checked = true;

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -42,6 +43,15 @@ public class DataAreaTests
             Assert.Equal(7, w.Page);
             Assert.Equal(new[] { "The values in line 1 and line 2 are overlapping.", "End value is lower than the start value.", "The data blocks in line 1 and line 2 are identical." }, w.Messages.Take(3));
             Assert.All(w.Tops, top => Assert.Equal("Modbus TCP address reference", top));
+            // leaving the start or end box of an area that encloses another warns
+            Area(w, 1, 2, "11", "10", "20");
+            Area(w, 2, 3, "12", "0", "100");
+            w.Messages.Clear();
+            MethodInfo leave = typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance);
+            leave.Invoke(w.C<TextBox>("start_2"), new object[] { System.EventArgs.Empty });
+            leave.Invoke(w.C<TextBox>("end_2"), new object[] { System.EventArgs.Empty });
+            Assert.Equal(new[] { "The values in line 2 and line 1 are overlapping.", "The values in line 2 and line 1 are overlapping." }, w.Messages);
+            Area(w, 1, 2, "11", "0", "99");
             Area(w, 2, 3, "12", "100", "149");
             w.Next();
             Assert.Equal(8, w.Page);

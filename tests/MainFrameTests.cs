@@ -111,6 +111,19 @@ public class ProjectPageTests
     }
 
     [Fact]
+    public void The_block_folders_are_those_of_the_chosen_project_when_it_is_listed_last()
+    {
+        using (Wizard w = new Wizard())
+        {
+            ToProjectPage(w, "rb_cp");
+            ChooseSample(w, "but_ProjSelect", "but_ProjSelect");
+            Wizard.Copy(System.IO.Path.Combine(w.Projects, "Sample"), System.IO.Path.Combine(w.Projects, "A"));
+            w.C<Button>("but_BlockSelect").PerformClick();
+            Assert.Equal("Sample\\S7 Program(1)\\Blocks", w.C<TextBox>("tb_BlockOrdner").Text);
+        }
+    }
+
+    [Fact]
     public void Next_without_a_block_folder_warns_and_stays()
     {
         using (Wizard w = new Wizard())

@@ -52,7 +52,7 @@ public class Wizard : IDisposable
         timer.Start();
     }
 
-    static void Copy(string from, string to)
+    public static void Copy(string from, string to)
     {
         Directory.CreateDirectory(to);
         foreach (string file in Directory.GetFiles(from))
