@@ -16,7 +16,7 @@ namespace ModbusTCP_Wizard
             : base(mainFrame.german ? "Bausteinordner auswählen" : "Choose the block folder", 544, 259, mainFrame.german ? "Abbrechen" : "Cancel")
         {
             this.mainFrame = mainFrame;
-            S7Project project = S.Projects[(object)projIndex];
+            S7Project project = S.Projects[projIndex];
             lb_folders.Location = new Point(12, 12);
             lb_folders.Size = new Size(520, 200);
             foreach (S7Program program in project.Programs)

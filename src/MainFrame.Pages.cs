@@ -129,7 +129,7 @@ namespace ModbusTCP_Wizard
                     break;
 
                 case 8:
-                    if (!no_number_event_DBNo((object)tb_DBNo))
+                    if (!no_number_event_DBNo(tb_DBNo))
                         return;
                     hl_changer(page_counter + 1);
                     db_no = tb_DBNo.Text.Trim();

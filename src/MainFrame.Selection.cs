@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using SimaticLib;
 
@@ -10,27 +9,23 @@ namespace ModbusTCP_Wizard
 	{
 		private void but_BlockSelect_Click(object sender, EventArgs e)
 		{
-			IEnumerator enumerator = null;
-			S7Project s7Project = null;
 			if (this.ProjIndex != 0)
 			{
-				if (!S.Projects[(object)this.ProjIndex].LogPath.Equals(this.tb_Project.Text))
+				if (!S.Projects[this.ProjIndex].LogPath.Equals(this.tb_Project.Text))
 				{
 					int count = S.Projects.Count;
-					enumerator = S.Projects.GetEnumerator();
-					for (int num = 1; num <= count && enumerator.MoveNext(); num++)
+					IEnumerator enumerator = S.Projects.GetEnumerator();
+					for (int index = 1; index <= count && enumerator.MoveNext(); index++)
 					{
-						s7Project = (S7Project)enumerator.Current;
-						if (!s7Project.LogPath.Equals(this.tb_Project.Text))
+						if (!((S7Project)enumerator.Current).LogPath.Equals(this.tb_Project.Text))
 						{
 							continue;
 						}
-						this.ProjIndex = num;
+						this.ProjIndex = index;
 						break;
 					}
 				}
-				Form blkOrdDia = new BlkOrdDia(S, this, this.ProjIndex, this.selected_product);
-				this.frame_block_folder = blkOrdDia;
+				this.frame_block_folder = new BlkOrdDia(S, this, this.ProjIndex, this.selected_product);
 				this.frame_block_folder.ShowDialog(this);
 			}
 			else if (this.german)
@@ -104,7 +99,6 @@ namespace ModbusTCP_Wizard
 			}
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool no_number_event_DBNo(string teststring)
 		{
 			bool result;
@@ -134,25 +128,21 @@ namespace ModbusTCP_Wizard
 			return result;
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool no_number_event_DBNo(object sender)
 		{
 			TextBox textBox = (TextBox)sender;
 			bool result;
-			int num2;
 			if (!string.IsNullOrEmpty(textBox.Text))
 			{
 				if (!Module1.inttest(textBox.Text))
 				{
 					if (this.german)
 					{
-						int num3 = this.db_limit;
-						new Custom_MB("Bitte geben Sie einen gültigen Wert für die Bausteinnummer ein (1-" + num3.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
+						new Custom_MB("Bitte geben Sie einen gültigen Wert für die Bausteinnummer ein (1-" + this.db_limit.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
 					}
 					else
 					{
-						int num3 = this.db_limit;
-						new Custom_MB("Please enter a valid data block number (1-" + num3.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
+						new Custom_MB("Please enter a valid data block number (1-" + this.db_limit.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
 					}
 					textBox.Text = "";
 					textBox.Focus();
@@ -167,13 +157,11 @@ namespace ModbusTCP_Wizard
 				{
 					if (this.german)
 					{
-						num2 = this.db_limit;
-						new Custom_MB("Bitte geben Sie einen gültigen Wert für die Bausteinnummer ein (1-" + num2.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
+						new Custom_MB("Bitte geben Sie einen gültigen Wert für die Bausteinnummer ein (1-" + this.db_limit.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
 					}
 					else
 					{
-						num2 = this.db_limit;
-						new Custom_MB("Please enter a valid data block number (1-" + num2.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
+						new Custom_MB("Please enter a valid data block number (1-" + this.db_limit.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
 					}
 					textBox.Focus();
 					textBox.SelectAll();
@@ -186,13 +174,11 @@ namespace ModbusTCP_Wizard
 				{
 					if (this.german)
 					{
-						num2 = this.db_limit;
-						new Custom_MB("Bitte geben Sie einen gültigen Wert bei der Bausteinnummer ein (1-" + num2.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
+						new Custom_MB("Bitte geben Sie einen gültigen Wert bei der Bausteinnummer ein (1-" + this.db_limit.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
 					}
 					else
 					{
-						num2 = this.db_limit;
-						new Custom_MB("Please enter a valid data block number (1-" + num2.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
+						new Custom_MB("Please enter a valid data block number (1-" + this.db_limit.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
 					}
 					textBox.Focus();
 					textBox.SelectAll();
@@ -217,18 +203,15 @@ namespace ModbusTCP_Wizard
 			{
 				return;
 			}
-			int num;
 			if (!Module1.inttest(textBox.Text))
 			{
 				if (this.german)
 				{
-					num = this.db_limit;
-					new Custom_MB("Bitte geben Sie einen gültigen Wert für die Bausteinnummer ein (1-" + num.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
+					new Custom_MB("Bitte geben Sie einen gültigen Wert für die Bausteinnummer ein (1-" + this.db_limit.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
 				}
 				else
 				{
-					num = this.db_limit;
-					new Custom_MB("Please enter a valid data block number (1-" + num.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
+					new Custom_MB("Please enter a valid data block number (1-" + this.db_limit.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
 				}
 				return;
 			}
@@ -238,17 +221,14 @@ namespace ModbusTCP_Wizard
 			}
 			if (this.german)
 			{
-				num = this.db_limit;
-				new Custom_MB("Bitte geben Sie einen gültigen Wert für die Bausteinnummer ein (1-" + num.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
+				new Custom_MB("Bitte geben Sie einen gültigen Wert für die Bausteinnummer ein (1-" + this.db_limit.ToString() + ").", "Warnung", Custom_MB.button.OK, this.german).ShowDialog(this);
 			}
 			else
 			{
-				num = this.db_limit;
-				new Custom_MB("Please enter a valid data block number (1-" + num.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
+				new Custom_MB("Please enter a valid data block number (1-" + this.db_limit.ToString() + ").", "Warning", Custom_MB.button.OK, this.german).ShowDialog(this);
 			}
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool no_number_event_start_end(object sender)
 		{
 			TextBox textBox = (TextBox)sender;
