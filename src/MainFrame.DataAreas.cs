@@ -20,27 +20,24 @@ namespace ModbusTCP_Wizard
         /// </summary>
         private void no_number_event_start_end(object sender, EventArgs e)
         {
-            int t11;
-            int t12;
+            int other_row;
 
-            TextBox tb11 = null;
-
-            tb11 = (TextBox)sender;
+            TextBox textBox = (TextBox)sender;
 
 
             // Spaces are stripped before any check. Setting Text here changes the box contents
             // while the handler is running, so validation always sees the cleaned value.
-            if (tb11.Text.Contains(@" "))
+            if (textBox.Text.Contains(@" "))
             {
-                tb11.Text = tb11.Text.Replace(@" ", "");
+                textBox.Text = textBox.Text.Replace(@" ", "");
             }
 
             // An empty box is accepted silently, so a user can clear a field without being warned.
             // The range and overlap checks below then treat the area as not yet filled in.
-            if (string.IsNullOrEmpty(tb11.Text))
+            if (string.IsNullOrEmpty(textBox.Text))
             {
             }
-            else if (Module1.inttest(tb11.Text) == false)
+            else if (Module1.inttest(textBox.Text) == false)
             {
                 if (german)
                 {
@@ -52,7 +49,7 @@ namespace ModbusTCP_Wizard
                 }
                 return;
             }
-            else if (Convert.ToInt32(tb11.Text) > 65535 || Convert.ToInt32(tb11.Text) < 0)
+            else if (Convert.ToInt32(textBox.Text) > 65535 || Convert.ToInt32(textBox.Text) < 0)
             {
                 if (german)
                 {
@@ -66,26 +63,24 @@ namespace ModbusTCP_Wizard
             }
 
             {
-                int intx1;
-                int inty1;
                 // The array index is the data-area row, from 0 to 7. Row 0 is treated differently
                 // below because its type list is offset by one against the other rows.
-                intx1 = Array.IndexOf(arr_tb_start, tb11);
-                if (intx1 != -1)
+                int start_row = Array.IndexOf(arr_tb_start, textBox);
+                if (start_row != -1)
                 {
                     // Range checks run only when the end box holds a number other than "0". This
                     // means an end of 0 acts like "not set" while the start is being edited.
-                    if (string.IsNullOrEmpty(arr_tb_end[intx1].Text))
+                    if (string.IsNullOrEmpty(arr_tb_end[start_row].Text))
                     {
                     }
-                    else if (!(arr_tb_end[intx1].Text).Equals(@"0")
-                        && Module1.inttest(arr_tb_end[intx1].Text)
-                        && !(arr_tb_start[intx1].Text).Equals(""))
+                    else if (!(arr_tb_end[start_row].Text).Equals(@"0")
+                        && Module1.inttest(arr_tb_end[start_row].Text)
+                        && !(arr_tb_start[start_row].Text).Equals(""))
                     {
                         // Convert.ToInt32 on the start text does not repeat the inttest call. It
                         // relies on the start box having passed the checks above in this same
                         // call.
-                        if (Convert.ToInt32(arr_tb_end[intx1].Text) < Convert.ToInt32(arr_tb_start[intx1].Text))
+                        if (Convert.ToInt32(arr_tb_end[start_row].Text) < Convert.ToInt32(arr_tb_start[start_row].Text))
                         {
                             if (german)
                             {
@@ -97,9 +92,9 @@ namespace ModbusTCP_Wizard
                             }
                             return;
                         }
-                        else if (Convert.ToInt32(arr_tb_end[intx1].Text) - Convert.ToInt32(arr_tb_start[intx1].Text) + 1 > 65537 &&
-                            (intx1 != 0 && arr_cb_type[intx1].SelectedIndex < 3 ||
-                                  intx1 == 0 && arr_cb_type[intx1].SelectedIndex < 2))
+                        else if (Convert.ToInt32(arr_tb_end[start_row].Text) - Convert.ToInt32(arr_tb_start[start_row].Text) + 1 > 65537 &&
+                            (start_row != 0 && arr_cb_type[start_row].SelectedIndex < (int)types.BI16 ||
+                                  start_row == 0 && arr_cb_type[start_row].SelectedIndex < (int)types.Coils))
                         {
                             if (german)
                             {
@@ -111,9 +106,9 @@ namespace ModbusTCP_Wizard
                             }
                             return;
                         }
-                        else if (Convert.ToInt32(arr_tb_end[intx1].Text) - Convert.ToInt32(arr_tb_start[intx1].Text) + 1 > 32766 &&
-                            (intx1 != 0 && arr_cb_type[intx1].SelectedIndex >= 3 ||
-                                  intx1 == 0 && arr_cb_type[intx1].SelectedIndex >= 2))
+                        else if (Convert.ToInt32(arr_tb_end[start_row].Text) - Convert.ToInt32(arr_tb_start[start_row].Text) + 1 > 32766 &&
+                            (start_row != 0 && arr_cb_type[start_row].SelectedIndex >= (int)types.BI16 ||
+                                  start_row == 0 && arr_cb_type[start_row].SelectedIndex >= (int)types.Coils))
                         {
                             if (german)
                             {
@@ -129,26 +124,26 @@ namespace ModbusTCP_Wizard
                         // Compares this row against every other row for overlapping address ranges
                         // and repeated data-block numbers. Row 0 is always compared. Other rows
                         // are skipped when their type index is 0.
-                        t11 = 0;
-                        while (t11 < 8)
+                        other_row = 0;
+                        while (other_row < 8)
                         {
                             // The second half of the condition forces row 0 to be compared even
                             // when its type index is 0, because index 0 on row 0 is a real type
                             // and not "unused".
-                            if ((intx1 != t11 && arr_cb_type[t11].SelectedIndex != 0) || (t11 == 0 && intx1 != t11))
+                            if ((start_row != other_row && arr_cb_type[other_row].SelectedIndex != 0) || (other_row == 0 && start_row != other_row))
                             {
-                                if (intx1 == 0)
+                                if (start_row == 0)
                                 {
                                     // When the edited row is row 0, its type index plus one is
                                     // compared with the other row's index. This aligns row 0's
                                     // shifted list with the lists of the other rows.
-                                    if (arr_cb_type[intx1].SelectedIndex + 1 == arr_cb_type[t11].SelectedIndex)
+                                    if (arr_cb_type[start_row].SelectedIndex + 1 == arr_cb_type[other_row].SelectedIndex)
                                     {
                                         // The other row's range is used only if both its start and
                                         // end are filled in and numeric. The extra Equals("")
                                         // tests repeat the IsNullOrEmpty tests and do not change
                                         // the result.
-                                        if (string.IsNullOrEmpty(arr_tb_end[t11].Text) == false && string.IsNullOrEmpty(arr_tb_start[t11].Text) == false && Module1.inttest(arr_tb_start[t11].Text) && Module1.inttest(arr_tb_end[t11].Text) && arr_tb_start[t11].Text.Equals("") == false && arr_tb_end[t11].Text.Equals("") == false)
+                                        if (string.IsNullOrEmpty(arr_tb_end[other_row].Text) == false && string.IsNullOrEmpty(arr_tb_start[other_row].Text) == false && Module1.inttest(arr_tb_start[other_row].Text) && Module1.inttest(arr_tb_end[other_row].Text) && arr_tb_start[other_row].Text.Equals("") == false && arr_tb_end[other_row].Text.Equals("") == false)
                                         {
                                             // Two ranges are flagged as overlapping when the end
                                             // of the edited range falls inside [start, end] of the
@@ -157,27 +152,27 @@ namespace ModbusTCP_Wizard
                                             // 10..20 against 15..30 is caught through the end
                                             // value 20, and 0..100 against 10..20 by the second
                                             // test.
-                                            if (Convert.ToInt32(arr_tb_end[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            if (Convert.ToInt32(arr_tb_end[start_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) && Convert.ToInt32(arr_tb_end[start_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                             {
                                                 if (german)
                                                 {
-                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (start_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                 }
                                                 else
                                                 {
-                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("The values in line " + (start_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                 }
                                                 return;
                                             }
-                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            else if (Convert.ToInt32(arr_tb_start[start_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) && Convert.ToInt32(arr_tb_end[start_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                             {
                                                 if (german)
                                                 {
-                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (start_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                 }
                                                 else
                                                 {
-                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("The values in line " + (start_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                 }
                                                 return;
                                             }
@@ -188,73 +183,73 @@ namespace ModbusTCP_Wizard
                                     // row, whatever the types are. Convert.ToInt32 here assumes
                                     // the data-block box holds digits. A block number of 0 is
                                     // never reported as a duplicate.
-                                    if (string.IsNullOrEmpty(arr_tb_db[intx1].Text) == false)
+                                    if (string.IsNullOrEmpty(arr_tb_db[start_row].Text) == false)
                                     {
-                                        if (Convert.ToInt32(arr_tb_db[intx1].Text) != 0)
+                                        if (Convert.ToInt32(arr_tb_db[start_row].Text) != 0)
                                         {
                                             // The comparison is on the raw text, so "5" and "05"
                                             // count as different blocks.
-                                            if ((arr_tb_db[intx1].Text).Equals((arr_tb_db[t11].Text)))
+                                            if ((arr_tb_db[start_row].Text).Equals((arr_tb_db[other_row].Text)))
                                             {
                                                 if (german)
                                                 {
-                                                    new Custom_MB("Die Datenbausteine in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("Die Datenbausteine in den Datenbereichen " + (start_row + 1).ToString() + " und " + (other_row + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
                                                 }
                                                 else
                                                 {
-                                                    new Custom_MB("The data blocks in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("The data blocks in line " + (start_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
                                                 }
                                                 return;
                                             }
                                         }
                                     }
                                 }
-                                else if (t11 == 0)
+                                else if (other_row == 0)
                                 {
-                                    if (arr_cb_type[intx1].SelectedIndex == arr_cb_type[t11].SelectedIndex + 1)
+                                    if (arr_cb_type[start_row].SelectedIndex == arr_cb_type[other_row].SelectedIndex + 1)
                                     {
-                                        if (string.IsNullOrEmpty(arr_tb_end[t11].Text) == false && string.IsNullOrEmpty(arr_tb_start[t11].Text) == false && Module1.inttest(arr_tb_start[t11].Text) && Module1.inttest(arr_tb_end[t11].Text) && arr_tb_start[t11].Text.Equals("") == false && arr_tb_end[t11].Text.Equals("") == false)
+                                        if (string.IsNullOrEmpty(arr_tb_end[other_row].Text) == false && string.IsNullOrEmpty(arr_tb_start[other_row].Text) == false && Module1.inttest(arr_tb_start[other_row].Text) && Module1.inttest(arr_tb_end[other_row].Text) && arr_tb_start[other_row].Text.Equals("") == false && arr_tb_end[other_row].Text.Equals("") == false)
                                         {
-                                            if (Convert.ToInt32(arr_tb_end[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            if (Convert.ToInt32(arr_tb_end[start_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) && Convert.ToInt32(arr_tb_end[start_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                             {
                                                 if (german)
                                                 {
-                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (start_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                 }
                                                 else
                                                 {
-                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("The values in line " + (start_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                 }
                                                 return;
                                             }
-                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            else if (Convert.ToInt32(arr_tb_start[start_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) && Convert.ToInt32(arr_tb_end[start_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                             {
                                                 if (german)
                                                 {
-                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (start_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                 }
                                                 else
                                                 {
-                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("The values in line " + (start_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                 }
                                                 return;
                                             }
                                         }
                                     }
 
-                                    if (string.IsNullOrEmpty(arr_tb_db[intx1].Text) == false)
+                                    if (string.IsNullOrEmpty(arr_tb_db[start_row].Text) == false)
                                     {
-                                        if (Convert.ToInt32(arr_tb_db[intx1].Text) != 0)
+                                        if (Convert.ToInt32(arr_tb_db[start_row].Text) != 0)
                                         {
-                                            if ((arr_tb_db[intx1].Text).Equals((arr_tb_db[t11].Text)))
+                                            if ((arr_tb_db[start_row].Text).Equals((arr_tb_db[other_row].Text)))
                                             {
                                                 if (german)
                                                 {
-                                                    new Custom_MB("Die Datenbausteine in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("Die Datenbausteine in den Datenbereichen " + (start_row + 1).ToString() + " und " + (other_row + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
                                                 }
                                                 else
                                                 {
-                                                    new Custom_MB("The data blocks in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("The data blocks in line " + (start_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
                                                 }
                                                 return;
                                             }
@@ -266,50 +261,50 @@ namespace ModbusTCP_Wizard
                                     // Two rows that are neither row 0 use the same type list, so
                                     // equal indices mean the same area type. Only rows of the same
                                     // type can overlap.
-                                    if (arr_cb_type[intx1].SelectedIndex == arr_cb_type[t11].SelectedIndex)
+                                    if (arr_cb_type[start_row].SelectedIndex == arr_cb_type[other_row].SelectedIndex)
                                     {
-                                        if (string.IsNullOrEmpty(arr_tb_end[t11].Text) == false && string.IsNullOrEmpty(arr_tb_start[t11].Text) == false && Module1.inttest(arr_tb_start[t11].Text) && Module1.inttest(arr_tb_end[t11].Text) && arr_tb_start[t11].Text.Equals("") == false && arr_tb_end[t11].Text.Equals("") == false)
+                                        if (string.IsNullOrEmpty(arr_tb_end[other_row].Text) == false && string.IsNullOrEmpty(arr_tb_start[other_row].Text) == false && Module1.inttest(arr_tb_start[other_row].Text) && Module1.inttest(arr_tb_end[other_row].Text) && arr_tb_start[other_row].Text.Equals("") == false && arr_tb_end[other_row].Text.Equals("") == false)
                                         {
-                                            if (Convert.ToInt32(arr_tb_end[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            if (Convert.ToInt32(arr_tb_end[start_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) && Convert.ToInt32(arr_tb_end[start_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                             {
                                                 if (german)
                                                 {
-                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (start_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                 }
                                                 else
                                                 {
-                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("The values in line " + (start_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                 }
                                                 return;
                                             }
-                                            else if (Convert.ToInt32(arr_tb_start[intx1].Text) <= Convert.ToInt32(arr_tb_end[t11].Text) && Convert.ToInt32(arr_tb_end[intx1].Text) >= Convert.ToInt32(arr_tb_start[t11].Text))
+                                            else if (Convert.ToInt32(arr_tb_start[start_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) && Convert.ToInt32(arr_tb_end[start_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                             {
                                                 if (german)
                                                 {
-                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (start_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                 }
                                                 else
                                                 {
-                                                    new Custom_MB("The values in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("The values in line " + (start_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                 }
                                                 return;
                                             }
                                         }
                                     }
 
-                                    if (string.IsNullOrEmpty(arr_tb_db[intx1].Text) == false)
+                                    if (string.IsNullOrEmpty(arr_tb_db[start_row].Text) == false)
                                     {
-                                        if (Convert.ToInt32(arr_tb_db[intx1].Text) != 0)
+                                        if (Convert.ToInt32(arr_tb_db[start_row].Text) != 0)
                                         {
-                                            if ((arr_tb_db[intx1].Text).Equals((arr_tb_db[t11].Text)))
+                                            if ((arr_tb_db[start_row].Text).Equals((arr_tb_db[other_row].Text)))
                                             {
                                                 if (german)
                                                 {
-                                                    new Custom_MB("Die Datenbausteine in den Datenbereichen " + (intx1 + 1).ToString() + " und " + (t11 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("Die Datenbausteine in den Datenbereichen " + (start_row + 1).ToString() + " und " + (other_row + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
                                                 }
                                                 else
                                                 {
-                                                    new Custom_MB("The data blocks in line " + (intx1 + 1).ToString() + " and line " + (t11 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                    new Custom_MB("The data blocks in line " + (start_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
                                                 }
                                                 return;
                                             }
@@ -318,7 +313,7 @@ namespace ModbusTCP_Wizard
                                 }
                             }
 
-                            t11 = t11 + 1;
+                            other_row = other_row + 1;
                         }
                     }
                 }
@@ -326,17 +321,17 @@ namespace ModbusTCP_Wizard
                 // The end-box path repeats the start-box rules for the same row. A change to
                 // either box is therefore checked against reversed order, length limits, overlaps
                 // and repeated blocks.
-                inty1 = Array.IndexOf(arr_tb_end, tb11);
-                if (inty1 != -1)
+                int end_row = Array.IndexOf(arr_tb_end, textBox);
+                if (end_row != -1)
                 {
                     // Unlike the start path, an end of "0" is not exempt here. The start box is
                     // tested with inttest, but the end box's own text was already accepted at the
                     // top of the handler.
-                    if (!string.IsNullOrEmpty(arr_tb_start[inty1].Text) &&
-                        arr_tb_end[inty1].Text.Equals("") == false &&
-                        Module1.inttest(arr_tb_start[inty1].Text))
+                    if (!string.IsNullOrEmpty(arr_tb_start[end_row].Text) &&
+                        arr_tb_end[end_row].Text.Equals("") == false &&
+                        Module1.inttest(arr_tb_start[end_row].Text))
                     {
-                        if (Convert.ToInt32(arr_tb_end[inty1].Text) < Convert.ToInt32(arr_tb_start[inty1].Text))
+                        if (Convert.ToInt32(arr_tb_end[end_row].Text) < Convert.ToInt32(arr_tb_start[end_row].Text))
                         {
                             if (german)
                             {
@@ -353,9 +348,9 @@ namespace ModbusTCP_Wizard
                             // These use the same inclusive length rule and the same row 0 offset
                             // of the type split as the start-box checks. Any limit change has to
                             // be made in both places.
-                            if (Convert.ToInt32(arr_tb_end[inty1].Text) - Convert.ToInt32(arr_tb_start[inty1].Text) + 1 > 65537 &&
-                                      (inty1 != 0 && arr_cb_type[inty1].SelectedIndex < 3 ||
-                                        inty1 == 0 && arr_cb_type[inty1].SelectedIndex < 2))
+                            if (Convert.ToInt32(arr_tb_end[end_row].Text) - Convert.ToInt32(arr_tb_start[end_row].Text) + 1 > 65537 &&
+                                      (end_row != 0 && arr_cb_type[end_row].SelectedIndex < (int)types.BI16 ||
+                                        end_row == 0 && arr_cb_type[end_row].SelectedIndex < (int)types.Coils))
                             {
                                 if (german == true)
                                 {
@@ -367,9 +362,9 @@ namespace ModbusTCP_Wizard
                                 }
                                 return;
                             }
-                            else if (Convert.ToInt32(arr_tb_end[inty1].Text) - Convert.ToInt32(arr_tb_start[inty1].Text) + 1 > 32766 &&
-                                    (inty1 != 0 && arr_cb_type[inty1].SelectedIndex >= 3 ||
-                                    inty1 == 0 && arr_cb_type[inty1].SelectedIndex >= 2))
+                            else if (Convert.ToInt32(arr_tb_end[end_row].Text) - Convert.ToInt32(arr_tb_start[end_row].Text) + 1 > 32766 &&
+                                    (end_row != 0 && arr_cb_type[end_row].SelectedIndex >= (int)types.BI16 ||
+                                    end_row == 0 && arr_cb_type[end_row].SelectedIndex >= (int)types.Coils))
                             {
                                 if (german)
                                 {
@@ -382,48 +377,48 @@ namespace ModbusTCP_Wizard
                                 return;
                             }
 
-                            t12 = 0;
-                            while (t12 < 8)
+                            other_row = 0;
+                            while (other_row < 8)
                             {
                                 // This is the same row-selection rule as the start-box loop: row 0
                                 // is always compared, and other rows are skipped when their type
                                 // index is 0.
-                                if ((inty1 != t12 && arr_cb_type[t12].SelectedIndex != 0) || (inty1 != t12 && t12 == 0))
+                                if ((end_row != other_row && arr_cb_type[other_row].SelectedIndex != 0) || (end_row != other_row && other_row == 0))
                                 {
-                                    if (inty1 == 0)
+                                    if (end_row == 0)
                                     {
-                                        if (arr_cb_type[inty1].SelectedIndex + 1 == arr_cb_type[t12].SelectedIndex)
+                                        if (arr_cb_type[end_row].SelectedIndex + 1 == arr_cb_type[other_row].SelectedIndex)
                                         {
-                                            if (!string.IsNullOrEmpty(arr_tb_end[t12].Text) &&
-                                                    !string.IsNullOrEmpty(arr_tb_start[t12].Text) &&
-                                                    Module1.inttest(arr_tb_start[t12].Text) &&
-                                                    Module1.inttest(arr_tb_end[t12].Text) &&
-                                                    arr_tb_start[t12].Text.Equals("") == false &&
-                                                    arr_tb_end[t12].Text.Equals("") == false)
+                                            if (!string.IsNullOrEmpty(arr_tb_end[other_row].Text) &&
+                                                    !string.IsNullOrEmpty(arr_tb_start[other_row].Text) &&
+                                                    Module1.inttest(arr_tb_start[other_row].Text) &&
+                                                    Module1.inttest(arr_tb_end[other_row].Text) &&
+                                                    arr_tb_start[other_row].Text.Equals("") == false &&
+                                                    arr_tb_end[other_row].Text.Equals("") == false)
                                             {
-                                                if (Convert.ToInt32(arr_tb_end[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
-                                                        Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                if (Convert.ToInt32(arr_tb_end[end_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) &&
+                                                        Convert.ToInt32(arr_tb_end[end_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                                 {
                                                     if (german)
                                                     {
-                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (end_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                     }
                                                     else
                                                     {
-                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("The values in line " + (end_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                     }
                                                     return;
                                                 }
-                                                else if (Convert.ToInt32(arr_tb_start[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
-                                                    Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                else if (Convert.ToInt32(arr_tb_start[end_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) &&
+                                                    Convert.ToInt32(arr_tb_end[end_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                                 {
                                                     if (german)
                                                     {
-                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (end_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                     }
                                                     else
                                                     {
-                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("The values in line " + (end_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                     }
 
                                                     return;
@@ -431,59 +426,59 @@ namespace ModbusTCP_Wizard
                                             }
                                         }
 
-                                        if (string.IsNullOrEmpty(arr_tb_db[inty1].Text) == false)
+                                        if (string.IsNullOrEmpty(arr_tb_db[end_row].Text) == false)
                                         {
-                                            if (Convert.ToInt32(arr_tb_db[inty1].Text) != 0)
+                                            if (Convert.ToInt32(arr_tb_db[end_row].Text) != 0)
                                             {
-                                                if ((arr_tb_db[inty1].Text).Equals((arr_tb_db[t12].Text)))
+                                                if ((arr_tb_db[end_row].Text).Equals((arr_tb_db[other_row].Text)))
                                                 {
                                                     if (german)
                                                     {
-                                                        new Custom_MB("Die Datenbausteine in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("Die Datenbausteine in den Datenbereichen " + (end_row + 1).ToString() + " und " + (other_row + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
                                                     }
                                                     else
                                                     {
-                                                        new Custom_MB("The data blocks in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("The data blocks in line " + (end_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
                                                     }
                                                     return;
                                                 }
                                             }
                                         }
                                     }
-                                    else if (t12 == 0)
+                                    else if (other_row == 0)
                                     {
-                                        if (arr_cb_type[inty1].SelectedIndex == arr_cb_type[t12].SelectedIndex + 1)
+                                        if (arr_cb_type[end_row].SelectedIndex == arr_cb_type[other_row].SelectedIndex + 1)
                                         {
-                                            if (!string.IsNullOrEmpty(arr_tb_end[t12].Text) &&
-                                                    !string.IsNullOrEmpty(arr_tb_start[t12].Text) &&
-                                                    Module1.inttest(arr_tb_start[t12].Text) &&
-                                                    Module1.inttest(arr_tb_end[t12].Text) &&
-                                                    arr_tb_start[t12].Text.Equals("") == false &&
-                                                    arr_tb_end[t12].Text.Equals("") == false)
+                                            if (!string.IsNullOrEmpty(arr_tb_end[other_row].Text) &&
+                                                    !string.IsNullOrEmpty(arr_tb_start[other_row].Text) &&
+                                                    Module1.inttest(arr_tb_start[other_row].Text) &&
+                                                    Module1.inttest(arr_tb_end[other_row].Text) &&
+                                                    arr_tb_start[other_row].Text.Equals("") == false &&
+                                                    arr_tb_end[other_row].Text.Equals("") == false)
                                             {
-                                                if (Convert.ToInt32(arr_tb_end[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
-                                                        Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                if (Convert.ToInt32(arr_tb_end[end_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) &&
+                                                        Convert.ToInt32(arr_tb_end[end_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                                 {
                                                     if (german)
                                                     {
-                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (end_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                     }
                                                     else
                                                     {
-                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("The values in line " + (end_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                     }
                                                     return;
                                                 }
-                                                else if (Convert.ToInt32(arr_tb_start[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
-                                                    Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                else if (Convert.ToInt32(arr_tb_start[end_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) &&
+                                                    Convert.ToInt32(arr_tb_end[end_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                                 {
                                                     if (german)
                                                     {
-                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (end_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                     }
                                                     else
                                                     {
-                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("The values in line " + (end_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                     }
 
                                                     return;
@@ -491,19 +486,19 @@ namespace ModbusTCP_Wizard
                                             }
                                         }
 
-                                        if (string.IsNullOrEmpty(arr_tb_db[inty1].Text) == false)
+                                        if (string.IsNullOrEmpty(arr_tb_db[end_row].Text) == false)
                                         {
-                                            if (Convert.ToInt32(arr_tb_db[inty1].Text) != 0)
+                                            if (Convert.ToInt32(arr_tb_db[end_row].Text) != 0)
                                             {
-                                                if ((arr_tb_db[inty1].Text).Equals((arr_tb_db[t12].Text)))
+                                                if ((arr_tb_db[end_row].Text).Equals((arr_tb_db[other_row].Text)))
                                                 {
                                                     if (german)
                                                     {
-                                                        new Custom_MB("Die Datenbausteine in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("Die Datenbausteine in den Datenbereichen " + (end_row + 1).ToString() + " und " + (other_row + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
                                                     }
                                                     else
                                                     {
-                                                        new Custom_MB("The data blocks in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("The data blocks in line " + (end_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
                                                     }
 
                                                     return;
@@ -513,52 +508,52 @@ namespace ModbusTCP_Wizard
                                     }
                                     else
                                     {
-                                        if (arr_cb_type[inty1].SelectedIndex == arr_cb_type[t12].SelectedIndex)
+                                        if (arr_cb_type[end_row].SelectedIndex == arr_cb_type[other_row].SelectedIndex)
                                         {
-                                            if (string.IsNullOrEmpty(arr_tb_end[t12].Text) == false && string.IsNullOrEmpty(arr_tb_start[t12].Text) == false && Module1.inttest(arr_tb_start[t12].Text) && Module1.inttest(arr_tb_end[t12].Text) && arr_tb_start[t12].Text.Equals("") == false && arr_tb_end[t12].Text.Equals("") == false)
+                                            if (string.IsNullOrEmpty(arr_tb_end[other_row].Text) == false && string.IsNullOrEmpty(arr_tb_start[other_row].Text) == false && Module1.inttest(arr_tb_start[other_row].Text) && Module1.inttest(arr_tb_end[other_row].Text) && arr_tb_start[other_row].Text.Equals("") == false && arr_tb_end[other_row].Text.Equals("") == false)
                                             {
-                                                if (Convert.ToInt32(arr_tb_end[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
-                                                        Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                if (Convert.ToInt32(arr_tb_end[end_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) &&
+                                                        Convert.ToInt32(arr_tb_end[end_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                                 {
                                                     if (german)
                                                     {
-                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (end_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                     }
                                                     else
                                                     {
-                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("The values in line " + (end_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                     }
                                                     return;
                                                 }
-                                                else if (Convert.ToInt32(arr_tb_start[inty1].Text) <= Convert.ToInt32(arr_tb_end[t12].Text) &&
-                                                    Convert.ToInt32(arr_tb_end[inty1].Text) >= Convert.ToInt32(arr_tb_start[t12].Text))
+                                                else if (Convert.ToInt32(arr_tb_start[end_row].Text) <= Convert.ToInt32(arr_tb_end[other_row].Text) &&
+                                                    Convert.ToInt32(arr_tb_end[end_row].Text) >= Convert.ToInt32(arr_tb_start[other_row].Text))
                                                 {
                                                     if (german)
                                                     {
-                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("Überlappende Wertebereiche in den Datenbereichen " + (end_row + 1).ToString() + " und " + (other_row + 1).ToString() + ".", "Warnung", button.OK, german).ShowDialog(this);
                                                     }
                                                     else
                                                     {
-                                                        new Custom_MB("The values in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("The values in line " + (end_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are overlapping.", "Warning", button.OK, german).ShowDialog(this);
                                                     }
                                                     return;
                                                 }
                                             }
                                         }
 
-                                        if (string.IsNullOrEmpty(arr_tb_db[inty1].Text) == false)
+                                        if (string.IsNullOrEmpty(arr_tb_db[end_row].Text) == false)
                                         {
-                                            if (Convert.ToInt32(arr_tb_db[inty1].Text) != 0)
+                                            if (Convert.ToInt32(arr_tb_db[end_row].Text) != 0)
                                             {
-                                                if ((arr_tb_db[inty1].Text).Equals((arr_tb_db[t12].Text)))
+                                                if ((arr_tb_db[end_row].Text).Equals((arr_tb_db[other_row].Text)))
                                                 {
                                                     if (german)
                                                     {
-                                                        new Custom_MB("Die Datenbausteine in den Datenbereichen " + (inty1 + 1).ToString() + " und " + (t12 + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("Die Datenbausteine in den Datenbereichen " + (end_row + 1).ToString() + " und " + (other_row + 1).ToString() + " sind identisch.", "Warnung", button.OK, german).ShowDialog(this);
                                                     }
                                                     else
                                                     {
-                                                        new Custom_MB("The data blocks in line " + (inty1 + 1).ToString() + " and line " + (t12 + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
+                                                        new Custom_MB("The data blocks in line " + (end_row + 1).ToString() + " and line " + (other_row + 1).ToString() + " are identical.", "Warning", button.OK, german).ShowDialog(this);
                                                     }
                                                     return;
                                                 }
@@ -567,7 +562,7 @@ namespace ModbusTCP_Wizard
                                     }
                                 }
 
-                                t12 = t12 + 1;
+                                other_row = other_row + 1;
                             }
                         }
                     }
@@ -583,11 +578,10 @@ namespace ModbusTCP_Wizard
         private void lv_DB_MouseClick(object sender, MouseEventArgs e)
         {
             int x;
-            string tempstring = null;
+            string db_index = null;
 
-            // The non-short-circuit | evaluates both comparisons, which gives the same result as
-            // || for these plain comparisons. For other products only single selection is allowed.
-            if (selected_product == 3 | selected_product == 1)
+            // For other products only single selection is allowed.
+            if (selected_product == (int)object_type.PN_RED || selected_product == (int)object_type.CP_RED)
             {
                 lv_DB.MultiSelect = true;
 
@@ -609,13 +603,13 @@ namespace ModbusTCP_Wizard
                         // The group key is read before the selection is cleared, since clearing
                         // changes which items are selected but leaves the focused item's text
                         // unchanged.
-                        tempstring = lv_DB.FocusedItem.SubItems[10].Text;
+                        db_index = lv_DB.FocusedItem.SubItems[10].Text;
                         lv_DB.SelectedItems.Clear();
                         lv_DB.SelectedIndices.Clear();
 
                         for (x = 0; x < lv_DB.Items.Count; x++)
                         {
-                            if ((lv_DB.Items[x].SubItems[10].Text).Equals((tempstring)))
+                            if ((lv_DB.Items[x].SubItems[10].Text).Equals((db_index)))
                             {
                                 // The Contains test avoids adding an index twice. The else branch
                                 // removes rows that do not match the key, so afterwards exactly
