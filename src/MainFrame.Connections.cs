@@ -11,9 +11,9 @@ namespace ModbusTCP_Wizard
         private void lv_DB_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
             
-			int num;
-			string text = null;
-            if (selected_product == 3 || selected_product == 1)  // PN / CP
+			int row;
+			string db_index = null;
+            if (selected_product == (int)object_type.PN_RED || selected_product == (int)object_type.CP_RED)
             {
                 lv_DB.MultiSelect = true;
                 // Major version 6 and up is Vista or later. Those systems skip the manual
@@ -31,16 +31,16 @@ namespace ModbusTCP_Wizard
                             {
                                 // Column 10 is the grouping key. Every row with the same text
                                 // there gets selected together.
-                                text = lv_DB.FocusedItem.SubItems[10].Text;
+                                db_index = lv_DB.FocusedItem.SubItems[10].Text;
                                 lv_DB.SelectedItems.Clear();
                                 lv_DB.SelectedIndices.Clear();
 
                                 /// then add all entries for the selected destination DB
-                                for (num = 0; num < lv_DB.Items.Count; num++)
+                                for (row = 0; row < lv_DB.Items.Count; row++)
                                 {
-                                    if (lv_DB.Items[num].SubItems[10].Text.Equals(text))
+                                    if (lv_DB.Items[row].SubItems[10].Text.Equals(db_index))
                                     {
-                                        lv_DB.SelectedIndices.Add(num);
+                                        lv_DB.SelectedIndices.Add(row);
                                     }
                                 }
                             }
@@ -72,68 +72,64 @@ namespace ModbusTCP_Wizard
 
         private void enable_data_area(object sender, System.EventArgs e)
 		{
-			int num = System.Array.IndexOf<System.Windows.Forms.ComboBox>(arr_cb_type, (System.Windows.Forms.ComboBox)sender);
+			int row = System.Array.IndexOf(arr_cb_type, sender);
 			// Index 0 of the type combo means the area is unused, so all of its inputs are
 			// disabled.
-			if (arr_cb_type[num].SelectedIndex != 0)
+			if (arr_cb_type[row].SelectedIndex != 0)
 			{
-				arr_tb_end[num].Enabled = true;
-				arr_tb_start[num].Enabled = true;
+				arr_tb_end[row].Enabled = true;
+				arr_tb_start[row].Enabled = true;
 				// The separator arrays are offset by one from the type combo arrays. Because of
 				// that, the sender must not be arr_cb_type[0].
-				arr_strich_grau[num - 1].Hide();
-				arr_strich[num - 1].Show();
+				arr_strich_grau[row - 1].Hide();
+				arr_strich[row - 1].Show();
 				// The DB box stays disabled while the interface box is ticked, because that box
 				// overrides it.
-				if (!arr_cb_interface[num].Checked)
+				if (!arr_cb_interface[row].Checked)
 				{
-					arr_tb_db[num].Enabled = true;
+					arr_tb_db[row].Enabled = true;
 				}
-				arr_cb_interface[num].Enabled = true;
+				arr_cb_interface[row].Enabled = true;
 			}
 			else
 			{
-				arr_tb_db[num].Enabled = false;
-				arr_tb_end[num].Enabled = false;
-				arr_tb_start[num].Enabled = false;
-				arr_strich[num - 1].Hide();
-				arr_strich_grau[num - 1].Show();
-				arr_cb_interface[num].Enabled = false;
+				arr_tb_db[row].Enabled = false;
+				arr_tb_end[row].Enabled = false;
+				arr_tb_start[row].Enabled = false;
+				arr_strich[row - 1].Hide();
+				arr_strich_grau[row - 1].Show();
+				arr_cb_interface[row].Enabled = false;
 			}
 		}
 
 		private void cb_interface_CheckedChanged(object sender, System.EventArgs e)
 		{
-			int num;
-			System.Windows.Forms.CheckBox checkBox = null;
-			checkBox = (System.Windows.Forms.CheckBox)sender;
-			num = System.Array.IndexOf<System.Windows.Forms.CheckBox>(arr_cb_interface, checkBox);
+			System.Windows.Forms.CheckBox checkBox = (System.Windows.Forms.CheckBox)sender;
+			int row = System.Array.IndexOf(arr_cb_interface, checkBox);
 			if (checkBox.Checked)
 			{
-				arr_tb_db[num].Enabled = false;
+				arr_tb_db[row].Enabled = false;
 				// The DB number is cleared so a stale value is not kept while the interface box is
 				// ticked.
-				arr_tb_db[num].Text = "";
+				arr_tb_db[row].Text = "";
 			}
-			else if (num != 0)
+			else if (row != 0)
 			{
-				if (arr_cb_type[num].SelectedIndex != 0)
+				if (arr_cb_type[row].SelectedIndex != 0)
 				{
-					arr_tb_db[num].Enabled = true;
+					arr_tb_db[row].Enabled = true;
 				}
 			}
 			else
 			{
-				arr_tb_db[num].Enabled = true;
+				arr_tb_db[row].Enabled = true;
 			}
 		}
 
 		private void cb_CP_CP_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			int i;
-			string text = null;
-			
-			text = (string)cb_CP_CP.SelectedItem;
+			string text = (string)cb_CP_CP.SelectedItem;
 			// Strips the trailing " (...)" suffix, and the space before it, so the name matches
 			// column 0 of lv_found. For example, "CP 343-1 (R0/S4)" becomes "CP 343-1". The
 			// selected item must contain "(" after at least one character, or Remove throws.
@@ -196,8 +192,7 @@ namespace ModbusTCP_Wizard
 		private void cb_CP_red_CP_0_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			int i;
-			string text = null;
-			text = (string)cb_CP_red_cp_0.SelectedItem;
+			string text = (string)cb_CP_red_cp_0.SelectedItem;
 			// Same suffix stripping as for the single module, applied to the first redundant
 			// module.
 			text = text.Remove(text.LastIndexOf("(") - 1);
@@ -214,8 +209,7 @@ namespace ModbusTCP_Wizard
 		private void cb_CP_red_CP_1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			int i;
-			string text = null;
-			text = (string)cb_CP_red_cp_1.SelectedItem;
+			string text = (string)cb_CP_red_cp_1.SelectedItem;
 			// Same suffix stripping, applied to the second redundant module.
 			text = text.Remove(text.LastIndexOf("(") - 1);
 			for (i = 0; i < lv_found.Items.Count; i++)
@@ -276,9 +270,9 @@ namespace ModbusTCP_Wizard
                 dgv_PN_connection_param.Rows[0].Cells[4].Style.BackColor = System.Drawing.Color.DarkGray;
                 dgv_PN_connection_param.Rows[0].Cells[4].ReadOnly = true;
                 if (german)
-                (cb_PN_spec_rem_loc as System.Windows.Forms.ButtonBase).Text = "lokalen Port festlegen";
+                cb_PN_spec_rem_loc.Text = "lokalen Port festlegen";
                 else
-                    (cb_PN_spec_rem_loc as System.Windows.Forms.ButtonBase).Text = "specify local port";
+                    cb_PN_spec_rem_loc.Text = "specify local port";
                 return;
 			}
 			// if server then
@@ -299,9 +293,9 @@ namespace ModbusTCP_Wizard
 			dgv_PN_connection_param.Rows[0].Cells[4].Style.BackColor = System.Drawing.Color.White;
 			dgv_PN_connection_param.Rows[0].Cells[4].ReadOnly = false;
             if (german)
-                (cb_PN_spec_rem_loc as System.Windows.Forms.ButtonBase).Text = "remote IP festlegen";
+                cb_PN_spec_rem_loc.Text = "remote IP festlegen";
             else
-                (cb_PN_spec_rem_loc as System.Windows.Forms.ButtonBase).Text = "specify remote IP";
+                cb_PN_spec_rem_loc.Text = "specify remote IP";
             return;
 		}
 		
