@@ -3,7 +3,6 @@ namespace ModbusTCP_Wizard
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Resources;
     using System.Windows.Forms;
 
     public partial class MainFrame : Form

@@ -1,10 +1,6 @@
-#pragma warning disable 1591
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Xml.Serialization;
-using Microsoft.Win32;
-using DataMatrix.net;
 
 using button = ModbusTCP_Wizard.Custom_MB.button;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using SimaticLib;
-using DataMatrix.net;
 
 namespace ModbusTCP_Wizard
 {
@@ -678,56 +676,56 @@ namespace ModbusTCP_Wizard
             resources.ApplyResources(this.db_8, "db_8");
             this.db_8.Name = "db_8";
             this.db_8.Leave += new System.EventHandler(this.no_number_event_DBNo);
-            this.db_8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.db_8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // db_7
             // 
             resources.ApplyResources(this.db_7, "db_7");
             this.db_7.Name = "db_7";
             this.db_7.Leave += new System.EventHandler(this.no_number_event_DBNo);
-            this.db_7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.db_7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // db_6
             // 
             resources.ApplyResources(this.db_6, "db_6");
             this.db_6.Name = "db_6";
             this.db_6.Leave += new System.EventHandler(this.no_number_event_DBNo);
-            this.db_6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.db_6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // db_5
             // 
             resources.ApplyResources(this.db_5, "db_5");
             this.db_5.Name = "db_5";
             this.db_5.Leave += new System.EventHandler(this.no_number_event_DBNo);
-            this.db_5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.db_5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // db_4
             // 
             resources.ApplyResources(this.db_4, "db_4");
             this.db_4.Name = "db_4";
             this.db_4.Leave += new System.EventHandler(this.no_number_event_DBNo);
-            this.db_4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.db_4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // db_3
             // 
             resources.ApplyResources(this.db_3, "db_3");
             this.db_3.Name = "db_3";
             this.db_3.Leave += new System.EventHandler(this.no_number_event_DBNo);
-            this.db_3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.db_3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // db_2
             // 
             resources.ApplyResources(this.db_2, "db_2");
             this.db_2.Name = "db_2";
             this.db_2.Leave += new System.EventHandler(this.no_number_event_DBNo);
-            this.db_2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.db_2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // db_1
             // 
             resources.ApplyResources(this.db_1, "db_1");
             this.db_1.Name = "db_1";
             this.db_1.Leave += new System.EventHandler(this.no_number_event_DBNo);
-            this.db_1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.db_1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // label_DB
             // 
@@ -786,7 +784,7 @@ namespace ModbusTCP_Wizard
             resources.ApplyResources(this.end_1, "end_1");
             this.end_1.Name = "end_1";
             this.end_1.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.end_1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.end_1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // label_start_end
             // 
@@ -798,7 +796,7 @@ namespace ModbusTCP_Wizard
             resources.ApplyResources(this.start_1, "start_1");
             this.start_1.Name = "start_1";
             this.start_1.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.start_1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.start_1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // pb_strich_2
             // 
@@ -903,98 +901,98 @@ namespace ModbusTCP_Wizard
             resources.ApplyResources(this.end_6, "end_6");
             this.end_6.Name = "end_6";
             this.end_6.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.end_6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.end_6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // end_5
             // 
             resources.ApplyResources(this.end_5, "end_5");
             this.end_5.Name = "end_5";
             this.end_5.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.end_5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.end_5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // end_4
             // 
             resources.ApplyResources(this.end_4, "end_4");
             this.end_4.Name = "end_4";
             this.end_4.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.end_4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.end_4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // end_3
             // 
             resources.ApplyResources(this.end_3, "end_3");
             this.end_3.Name = "end_3";
             this.end_3.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.end_3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.end_3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // end_2
             // 
             resources.ApplyResources(this.end_2, "end_2");
             this.end_2.Name = "end_2";
             this.end_2.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.end_2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.end_2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // end_8
             // 
             resources.ApplyResources(this.end_8, "end_8");
             this.end_8.Name = "end_8";
             this.end_8.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.end_8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.end_8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // end_7
             // 
             resources.ApplyResources(this.end_7, "end_7");
             this.end_7.Name = "end_7";
             this.end_7.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.end_7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.end_7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // start_7
             // 
             resources.ApplyResources(this.start_7, "start_7");
             this.start_7.Name = "start_7";
             this.start_7.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.start_7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.start_7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // start_6
             // 
             resources.ApplyResources(this.start_6, "start_6");
             this.start_6.Name = "start_6";
             this.start_6.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.start_6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.start_6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // start_5
             // 
             resources.ApplyResources(this.start_5, "start_5");
             this.start_5.Name = "start_5";
             this.start_5.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.start_5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.start_5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // start_4
             // 
             resources.ApplyResources(this.start_4, "start_4");
             this.start_4.Name = "start_4";
             this.start_4.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.start_4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.start_4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // start_3
             // 
             resources.ApplyResources(this.start_3, "start_3");
             this.start_3.Name = "start_3";
             this.start_3.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.start_3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.start_3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // start_2
             // 
             resources.ApplyResources(this.start_2, "start_2");
             this.start_2.Name = "start_2";
             this.start_2.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.start_2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.start_2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // start_8
             // 
             resources.ApplyResources(this.start_8, "start_8");
             this.start_8.Name = "start_8";
             this.start_8.Leave += new System.EventHandler(this.no_number_event_start_end);
-            this.start_8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MouseClick);
+            this.start_8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.data_area_MouseDown);
             // 
             // panel_CP_connection
             // 
@@ -3182,7 +3180,7 @@ namespace ModbusTCP_Wizard
         /// <summary>
         /// On Leave, every db_ box is checked by no_number_event_DBNo, and every start_/end_ box by
         /// no_number_event_start_end. A new area row needs the same wiring, plus MouseDown to
-        /// MouseClick.
+        /// data_area_MouseDown.
         /// </summary>
         private TextBox db_8;
         /// <summary>

@@ -4,12 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using System.Xml; // to read write to XML file for config
-using System.Threading; // for thread sleep
-using System.Text; // for "StringBuilder" (faster string concatenation if used multiple times)
-using System.Security.AccessControl; // for permissions / security
-
-
 using button = ModbusTCP_Wizard.Custom_MB.button;
 
 namespace ModbusTCP_Wizard
@@ -24,16 +18,15 @@ namespace ModbusTCP_Wizard
 		
 		    if (tb != null)
 		    {
-				mtb_Delegate Wrk = new mtb_Delegate(Worker);
 		    	// The caret is placed after the Enter event finishes, because the control's own
 		    	// click/focus handling would otherwise move the caret again after this handler.
-		    	this.BeginInvoke(Wrk, new Object[] { tb });
+		    	this.BeginInvoke(new mtb_Delegate(place_caret), new Object[] { tb });
 		    }
 		}
 		
 		private delegate void mtb_Delegate(MaskedTextBox tb);
 		
-		private void Worker(MaskedTextBox tb)
+		private void place_caret(MaskedTextBox tb)
 		{
 		    // The mouse click can put the caret past the typed text inside the mask; it is pulled
 		    // back to the end of the actual text.
@@ -44,7 +37,7 @@ namespace ModbusTCP_Wizard
 		    tb.Select(tb.SelectionStart, 0);
 		}
 		
-		void MouseClick(object sender, MouseEventArgs e)
+		void data_area_MouseDown(object sender, MouseEventArgs e)
 		{
 		}
 		#endregion
@@ -131,8 +124,7 @@ namespace ModbusTCP_Wizard
 		
 		private void lv_DB_ColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e)
 		{
-			ListView LV = null;
-    		LV = (ListView)sender;
+			ListView LV = (ListView)sender;
 		    
 			// Columns hidden with width 0 cannot be resized back into view by the user.
 			if (LV.Columns[e.ColumnIndex].Width == 0)
@@ -211,11 +203,9 @@ namespace ModbusTCP_Wizard
 		// looks for change in textbox "DB number":
 		private void tb_IC_IDB_No_TextChanged(object sender, System.EventArgs e)
 		{
-			string tbRead;
+			string db_number = mtb_IC_IDB_No.Text.Replace(" ", "");
 		    
-			tbRead = mtb_IC_IDB_No.Text.Replace(" ", "");
-		    
-			if (tbRead == "")
+			if (db_number == "")
 			{
 				but_read_IC.Enabled = false;
 			}
@@ -223,7 +213,7 @@ namespace ModbusTCP_Wizard
 			{
 				// Convert.ToInt32 throws on non-digit text and on values beyond Int32; the mask is
 				// assumed to allow digits only. Valid range is 1 to db_limit inclusive.
-				if ((Convert.ToInt32(tbRead) > db_limit) || (Convert.ToInt32(tbRead) < 1))
+				if ((Convert.ToInt32(db_number) > db_limit) || (Convert.ToInt32(db_number) < 1))
 				{
 					if (german)
 					{
@@ -270,17 +260,15 @@ namespace ModbusTCP_Wizard
 		
 		private void tb_RK_DB_TextChanged(object sender, System.EventArgs e)
 		{
-			string tbRead;
+			string db_number = mtb_RK_DB.Text.Replace(" ", "");
 		    
-			tbRead = mtb_RK_DB.Text.Replace(" ", "");
-		    
-			if (tbRead == "")
+			if (db_number == "")
 			{
 				but_RK_to_oDB.Enabled = false;
 			}
 			else
 			{
-				if ((Convert.ToInt32(tbRead) > db_limit) || (Convert.ToInt32(tbRead) < 1))
+				if ((Convert.ToInt32(db_number) > db_limit) || (Convert.ToInt32(db_number) < 1))
 				{
 					if (german)
 					{

@@ -1,15 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Security;
 using System.Diagnostics;
-using System.Xml.Schema;
-using SimaticLib;
-using System.Windows.Forms.VisualStyles;
-using System.Diagnostics.Eventing.Reader;
-using System.Net.Sockets;
-using System.Runtime.InteropServices.ComTypes;
-using System.Drawing.Printing;
 
 using button = ModbusTCP_Wizard.Custom_MB.button;
 

@@ -2,11 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Net.NetworkInformation;
 using System.Linq;
-using SimaticLib;
-using S7HCOM_XLib;
-using DataMatrix.net;
 
 namespace ModbusTCP_Wizard {
     public partial class MainFrame : Form {
