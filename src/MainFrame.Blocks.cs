@@ -109,7 +109,7 @@ namespace ModbusTCP_Wizard
                     id = db.ID;
                     laddr = db.laddr;
                 }
-                else if (selected_product == 1)
+                else if (selected_product == (int)object_type.CP_RED)
                 {
                     id = new string[] { db.id_0_a, db.id_1_a, db.id_0_b, db.id_1_b }[k];
                     laddr = k % 2 == 0 ? db.laddr_0 : db.laddr_1;
@@ -234,7 +234,7 @@ namespace ModbusTCP_Wizard
             if (selected_product >= 2)
                 member(decl, values, "conn_at_startup", "BOOL", (selected_product == 2 ? cb_PN_conn_at_startup : cb_PN_red_conn_at_startup).Checked ? "TRUE" : "FALSE");
             // the reserve that the parsers skip; with it the red layouts have their sizes
-            if (selected_product == 3)
+            if (selected_product == (int)object_type.PN_RED)
             {
                 decl.Add("   reserve : ARRAY [1 .. 2116] OF BYTE;");
                 values.Add("   reserve[1] := B#16#0; ");

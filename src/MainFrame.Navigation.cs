@@ -810,15 +810,13 @@ namespace ModbusTCP_Wizard
         /// </summary>
         private void but_help_Click(object sender, EventArgs e)
         {
-            Process process = null;
-            Exception ex_help = null;
             if (page_counter == 0)
             {
                 new Info(this.german, path2).ShowDialog(this);
             }
             else
             {
-                process = new Process();
+                Process process = new Process();
                 try
                 {
                     if (page_counter == 1)
@@ -881,14 +879,13 @@ namespace ModbusTCP_Wizard
                 }
                 catch (Exception ex)
                 {
-                    ex_help = ex;
                     if (this.german)
                     {
-                        new Custom_MB(ex_help.Message, "Warnung", button.OK, german).ShowDialog(this);
+                        new Custom_MB(ex.Message, "Warnung", button.OK, german).ShowDialog(this);
                     }
                     else
                     {
-                        new Custom_MB(ex_help.Message, "Warning", button.OK, german).ShowDialog(this);
+                        new Custom_MB(ex.Message, "Warning", button.OK, german).ShowDialog(this);
                     }
                 }
                 finally

@@ -91,9 +91,9 @@ namespace ModbusTCP_Wizard
                         return;
                     hl_changer(page_counter + 1);
                     first_connection_panel().Hide();
-                    if (selected_product == 1)
+                    if (selected_product == (int)object_type.CP_RED)
                         panel_CP_red_conn_2.Show();
-                    else if (selected_product == 3)
+                    else if (selected_product == (int)object_type.PN_RED)
                     {
                         panel_PN_red_server.Visible = rb_PN_red_server.Checked;
                         panel_PN_red_client.Visible = !rb_PN_red_server.Checked;
@@ -646,7 +646,7 @@ namespace ModbusTCP_Wizard
         // the second connection page of the red products
         private bool check_page_6()
         {
-            if (selected_product == 1)
+            if (selected_product == (int)object_type.CP_RED)
             {
                 ComboBox[] cps = { cb_CP_red_cp_0, cb_CP_red_cp_1, cb_CP_red_cp_0, cb_CP_red_cp_1 };
                 ComboBox[] ids = { cb_CP_red_ID_0A, cb_CP_red_ID_1A, cb_CP_red_ID_0B, cb_CP_red_ID_1B };

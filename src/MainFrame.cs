@@ -403,7 +403,7 @@ namespace ModbusTCP_Wizard {
             // else called by after selecting a project or a block folder in program
             else {
                 // if product is a CP or a redundant CP
-                if (selected_product == 0 || selected_product == 1)
+                if (selected_product == 0 || selected_product == (int)object_type.CP_RED)
                 {
                     // Indices 0 and 1 select the CP paths (plain and redundant), so the device
                     // list is filled from communication modules; any other value lists PN
@@ -426,10 +426,9 @@ namespace ModbusTCP_Wizard {
                 if (!string.IsNullOrEmpty(tb_BlockOrdner.Text))
                 {
                     // set main frame to foreground window
-                    IntPtr FormHandle = this.Handle;
                     // The handle is narrowed through ToInt64 to an int for SetForegroundWindow, so
                     // the call relies on the handle value fitting in 32 bits.
-                    Module1.SetForegroundWindow((int)FormHandle.ToInt64());
+                    Module1.SetForegroundWindow((int)this.Handle.ToInt64());
                 }
             }
         }
