@@ -1799,7 +1799,7 @@ namespace ModbusTCP_Wizard
             // Layout read here:
             string e=null;
             int i;
-            string temp = null;
+            string device_id_line = null;
 
             i = 0;
             
@@ -3828,12 +3828,12 @@ namespace ModbusTCP_Wizard
                 // local_device_id line of this block, whose order is block_length, id,
                 // connection_type, active_est, local_device_id. The line is only inspected here; i
                 // does not move, and the line is read again in order below.
-                temp = arli[i + 3];
+                device_id_line = arli[i + 3];
 
                 // This is a plain substring test on the whole line. Any "15" or "18" selects
                 // conn_1A and red_type 1, even one in the name part or inside a longer number.
                 // Everything else, including a line with no value, selects conn_0B and red_type 2.
-                if (temp.Contains("15") || temp.Contains("18"))
+                if (device_id_line.Contains("15") || device_id_line.Contains("18"))
                 {
                     // red_type 1 fills conn_1A only. conn_0B and conn_1B keep earlier values.
                     red_type = 1;

@@ -812,7 +812,7 @@ namespace ModbusTCP_Wizard
         {
             if (page_counter == 0)
             {
-                new Info(this.german, path2).ShowDialog(this);
+                new Info(this.german, program_folder).ShowDialog(this);
             }
             else
             {
@@ -822,25 +822,25 @@ namespace ModbusTCP_Wizard
                     if (page_counter == 1)
                     {
                         if(german)
-                            process.StartInfo.FileName = path2 +"\\help\\de\\hlp.html";
+                            process.StartInfo.FileName = program_folder +"\\help\\de\\hlp.html";
                         else
-                            process.StartInfo.FileName = path2 +"\\help\\en\\hlp.html";
+                            process.StartInfo.FileName = program_folder +"\\help\\en\\hlp.html";
                         process.Start();
                     }
                     else if (page_counter == 2)
                     {
                         if (german)
-                            process.StartInfo.FileName = path2 +"\\help\\de\\hlp_1.html";
+                            process.StartInfo.FileName = program_folder +"\\help\\de\\hlp_1.html";
                         else
-                            process.StartInfo.FileName = path2 +"\\help\\en\\hlp_1.html";
+                            process.StartInfo.FileName = program_folder +"\\help\\en\\hlp_1.html";
                         process.Start();
                     }
                     else if (page_counter == 21)
                     {
                         if (german)
-                            process.StartInfo.FileName = path2 + "\\help\\de\\hlp_2.html";
+                            process.StartInfo.FileName = program_folder + "\\help\\de\\hlp_2.html";
                         else
-                            process.StartInfo.FileName = path2 + "\\help\\en\\hlp_2.html";
+                            process.StartInfo.FileName = program_folder + "\\help\\en\\hlp_2.html";
                         process.Start();
                     }
                     else
@@ -851,27 +851,27 @@ namespace ModbusTCP_Wizard
                         {
                             case 0:
                                 if (german)
-                                    process.StartInfo.FileName = path2 + "\\help\\de\\CP\\hlp_" + (page_counter - 1) + ".html";
+                                    process.StartInfo.FileName = program_folder + "\\help\\de\\CP\\hlp_" + (page_counter - 1) + ".html";
                                 else
-                                    process.StartInfo.FileName = path2 + "\\help\\en\\CP\\hlp_" + (page_counter - 1) + ".html";
+                                    process.StartInfo.FileName = program_folder + "\\help\\en\\CP\\hlp_" + (page_counter - 1) + ".html";
                                 break;
                             case 1:
                                 if (german)
-                                    process.StartInfo.FileName = path2 + "\\help\\de\\CP_Red\\hlp_" + (page_counter - 1) + ".html";
+                                    process.StartInfo.FileName = program_folder + "\\help\\de\\CP_Red\\hlp_" + (page_counter - 1) + ".html";
                                 else
-                                    process.StartInfo.FileName = path2 + "\\help\\en\\CP_Red\\hlp_" + (page_counter - 1) + ".html";
+                                    process.StartInfo.FileName = program_folder + "\\help\\en\\CP_Red\\hlp_" + (page_counter - 1) + ".html";
                                 break;
                             case 2:
                                 if (german)
-                                    process.StartInfo.FileName = path2 + "\\help\\de\\PN\\hlp_" + (page_counter - 1) + ".html";
+                                    process.StartInfo.FileName = program_folder + "\\help\\de\\PN\\hlp_" + (page_counter - 1) + ".html";
                                 else
-                                    process.StartInfo.FileName = path2 + "\\help\\en\\PN\\hlp_" + (page_counter - 1) + ".html";
+                                    process.StartInfo.FileName = program_folder + "\\help\\en\\PN\\hlp_" + (page_counter - 1) + ".html";
                                 break;
                             case 3:
                                 if (german)
-                                    process.StartInfo.FileName = path2 + "\\help\\de\\PN_Red\\hlp_" + (page_counter - 1) + ".html";
+                                    process.StartInfo.FileName = program_folder + "\\help\\de\\PN_Red\\hlp_" + (page_counter - 1) + ".html";
                                 else
-                                    process.StartInfo.FileName = path2 + "\\help\\en\\PN_Red\\hlp_" + (page_counter - 1) + ".html";
+                                    process.StartInfo.FileName = program_folder + "\\help\\en\\PN_Red\\hlp_" + (page_counter - 1) + ".html";
                                 break;
                         }
                         process.Start();

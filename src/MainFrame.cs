@@ -18,7 +18,7 @@ namespace ModbusTCP_Wizard {
 
         // String Variables
         public string path;
-        private string path2;
+        private string program_folder;
         private string db_no;
 
         // Integer Variables
@@ -66,7 +66,7 @@ namespace ModbusTCP_Wizard {
         /// Form used to show the connection selection dialog, whose choice comes back through
         /// SetResult.
         /// </summary>
-        System.Windows.Forms.Form cmb;                      //used to call dialog
+        System.Windows.Forms.Form frame_connection;         //used to call dialog
 
         /// <summary>
         /// Handles into the Simatic object model; they are set from outside through the Set methods
@@ -329,7 +329,7 @@ namespace ModbusTCP_Wizard {
             InitializeComponent();
             S = new SimaticLib.Simatic();
             german = System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "de";
-            path2 = System.IO.Path.GetDirectoryName(new Uri(typeof(MainFrame).Assembly.CodeBase).LocalPath);
+            program_folder = System.IO.Path.GetDirectoryName(new Uri(typeof(MainFrame).Assembly.CodeBase).LocalPath);
             arr_cb_type = new ComboBox[] { datatype_1, datatype_2, datatype_3, datatype_4, datatype_5, datatype_6, datatype_7, datatype_8 };
             arr_tb_db = new TextBox[] { db_1, db_2, db_3, db_4, db_5, db_6, db_7, db_8 };
             arr_tb_start = new TextBox[] { start_1, start_2, start_3, start_4, start_5, start_6, start_7, start_8 };
