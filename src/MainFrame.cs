@@ -69,8 +69,8 @@ namespace ModbusTCP_Wizard {
         System.Windows.Forms.Form frame_connection;         //used to call dialog
 
         /// <summary>
-        /// Handles into the Simatic object model; they are set from outside through the Set methods
-        /// and are not created in this file.
+        /// Handles into the Simatic object model; S is created in the constructor, the others are set
+        /// through the Set methods.
         /// </summary>
         private SimaticLib.Simatic S;
         private SimaticLib.S7Container SBCon;
